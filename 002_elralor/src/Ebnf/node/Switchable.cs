@@ -1,0 +1,10 @@
+namespace Ebnf.node
+{
+    /// <summary>
+    /// A node that dispatches itself to a visitor.
+    /// </summary>
+    public interface Switchable
+    {
+        void Apply(Switch sw);
+    }
+}

@@ -1,0 +1,20 @@
+namespace Ebnf.parser {
+	using System;
+	using Ebnf.node;
+	
+	/// <summary>
+	/// Carries the token at which parsing failed, alongside the error message.
+	/// </summary>
+	public class ParserException :  ApplicationException {
+		private Token token;
+		public ParserException(Token token, string message) : base(message) {
+			this.token = token;
+		}
+		
+		public Token Token {
+			get {
+				return token;
+			}
+		}
+	}
+}

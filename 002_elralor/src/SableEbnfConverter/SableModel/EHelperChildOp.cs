@@ -1,0 +1,10 @@
+namespace SableEbnfConverter.SableModel
+{
+    /// <summary>
+    /// Each value stores its operator character code.
+    /// </summary>
+    public enum EHelperChildOp
+	{
+        Add = '+', Subtract = '-'
+	}
+}

@@ -1,0 +1,114 @@
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+using SableEbnfConverter.SableModel;
+
+namespace SableEbnfConverterUi.SableModelControls
+{
+    /// <summary>
+    /// Interaction logic for Multiplicity.xaml
+    /// </summary>
+    public partial class Multiplicity : UserControl
+    {
+        /// <summary>
+        /// Null when the DataContext is not an SElement; the control then collapses to zero width.
+        /// </summary>
+        SElement _target;
+
+        public Multiplicity()
+        {
+            this.DataContextChanged += new DependencyPropertyChangedEventHandler( Multiplicity_DataContextChanged );
+            InitializeComponent();
+            initialise();
+        }
+
+        void Multiplicity_DataContextChanged( object sender, DependencyPropertyChangedEventArgs e )
+        {
+            initialise();
+        }
+
+        /// <summary>
+        /// Runs from both the constructor and DataContextChanged. The handler is never detached
+        /// from a previous target, so an earlier target's changes still call updateHeader.
+        /// </summary>
+        void initialise()
+        {
+            _target = this.DataContext as SElement;
+
+            if ( _target != null )
+            {
+                _target = this.DataContext as SElement;
+                _target.PropertyChanged += new PropertyChangedEventHandler( _target_PropertyChanged );
+                updateHeader();
+                this.Width = 20.0;
+            }
+            else
+                this.Width = 0.0;
+        }
+
+        void _target_PropertyChanged( object sender, PropertyChangedEventArgs e )
+        {
+            if ( e.PropertyName == "Multiplicity" )
+                updateHeader();
+        }
+
+        /// <summary>
+        /// Clears every check mark first so that exactly one matches the current multiplicity; an
+        /// unlisted value leaves the header unchanged and nothing checked.
+        /// </summary>
+        private void updateHeader()
+        {
+            menOneToMany.IsChecked = false;
+            menOneToOne.IsChecked = false;
+            menZeroToMany.IsChecked = false;
+            menZeroToOne.IsChecked = false;
+
+            switch ( _target.Multiplicity )
+            {
+                case EMultiplicity.ONE_OR_MORE:
+                    menTopLevel.Header = "+";
+                    menOneToMany.IsChecked = true;
+                    break;
+                case EMultiplicity.ONE_ONLY:
+                    menTopLevel.Header = "1";
+                    menOneToOne.IsChecked = true;
+                    break;
+                case EMultiplicity.ZERO_OR_ONE:
+                    menTopLevel.Header = "?";
+                    menZeroToOne.IsChecked = true;
+                    break;
+                case EMultiplicity.ZERO_OR_MORE:
+                    menTopLevel.Header = "*";
+                    menZeroToMany.IsChecked = true;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Only the model is set here; the menu updates through PropertyChanged.
+        /// </summary>
+        private void menZeroToOne_Click( object sender, RoutedEventArgs e )
+        {
+            if ( _target != null )
+                _target.Multiplicity = EMultiplicity.ZERO_OR_ONE;
+        }
+
+        private void menZeroToMany_Click( object sender, RoutedEventArgs e )
+        {
+            if ( _target != null )
+                _target.Multiplicity = EMultiplicity.ZERO_OR_MORE;
+        }
+
+        private void menOneToOne_Click( object sender, RoutedEventArgs e )
+        {
+            if ( _target != null )
+                _target.Multiplicity = EMultiplicity.ONE_ONLY;
+        }
+
+        private void menOneToMany_Click( object sender, RoutedEventArgs e )
+        {
+            if ( _target != null )
+                _target.Multiplicity = EMultiplicity.ONE_OR_MORE;
+        }
+    }
+}

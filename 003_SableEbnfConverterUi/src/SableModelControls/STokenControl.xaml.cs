@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using SableEbnfConverter.SableModel;
+
+namespace SableEbnfConverterUi.SableModelControls {
+	/// <summary>
+	/// Interaction logic for STokenControl.xaml
+	/// </summary>
+	public partial class STokenControl : UserControl {
+		SToken _target;
+		SGrammar _grammar;
+		public STokenControl(SToken target, SGrammar contextGrammar) {
+			this._target=target;
+			this._grammar=contextGrammar;
+			DataContext=_target;
+			InitializeComponent();
+			buildControls();
+		}
+		private void buildControls() {
+			bool first = true;
+			// Alternatives are joined by a "|" label, none before the first.
+			foreach( SAlt alt in _target.Alts ) {
+				if( !first ) {
+					Label pipe=new Label();
+					pipe.Content="|";
+					stkElements.Children.Add(pipe);
+				}
+				SAltControl result=new SAltControl(alt,_grammar);
+				result.ElementDeleted+=new EventHandler(alternativeDeletionHandler);
+				stkElements.Children.Add(result);
+				first=false;
+			}
+		}
+		private void alternativeDeletionHandler(object sender, EventArgs e) { 
+		ISableControl c=sender as ISableControl;
+			// The "|" label next to the deleted alternative stays in the panel.
+			_target.Alts.Remove((SAlt)c.Target);
+			stkElements.Children.Remove((UIElement)c);
+		}
+
+		private void menNewAlt_Click( object sender, RoutedEventArgs e ) {
+			SAlt newAlt=new SAlt();
+			newAlt.Mode = ElementMode.UserDefined;
+			_target.Alts.Add(newAlt);
+			// No "|" label is added before a newly added alternative.
+			addAlt(newAlt);
+		}
+		private void addAlt(SAlt newAlt) {
+			SAltControl ac=new SAltControl(newAlt,_grammar);
+			stkElements.Children.Add(ac);
+			ac.ElementDeleted+=new EventHandler(alternativeDeletionHandler);
+			// The grammar is validated before Activate so the new alternative shows its validated
+			// state when editing starts.
+			_grammar.Validate();
+			ac.Activate();
+		}
+
+		private void menNewLiteral_Click( object sender, RoutedEventArgs e ) {
+			SEmbeddedLiteral literal = new SEmbeddedLiteral();
+			literal.Mode = ElementMode.UserDefined;
+			// AddElementInNewAlt returns the alternative that wraps the element, and that
+			// alternative gets its own control.
+			addAlt(_target.AddElementInNewAlt(literal));
+		}
+
+		private void menNewCharacter_Click( object sender, RoutedEventArgs e ) {
+			SSingleSpecialCharacter character = new SSingleSpecialCharacter();
+			character.Mode = ElementMode.UserDefined;
+			addAlt(_target.AddElementInNewAlt(character));
+		}
+
+		private void menNewReference_Click( object sender, RoutedEventArgs e ) {
+			SReference reference = new SReference(_grammar);
+			reference.Mode = ElementMode.UserDefined;
+			addAlt(_target.AddElementInNewAlt(reference));
+		}
+	}
+}
