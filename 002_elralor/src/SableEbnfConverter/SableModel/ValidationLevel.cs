@@ -19,5 +19,7 @@ namespace SableEbnfConverter.SableModel
 		Error,
         /// <summary>This item has been explicitly marked as in-error by an external source.</summary>
         ExternalError,
+        /// <summary>This item cannot be processed at all; the highest level.</summary>
+        FatalError,
 	}
 }
