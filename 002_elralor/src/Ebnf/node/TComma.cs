@@ -1,0 +1,28 @@
+using Ebnf.analysis;
+
+namespace Ebnf.node
+{
+    /// <summary>
+    /// Token ',' between the atoms of an alternative.
+    /// </summary>
+    public sealed class TComma : Token
+    {
+        public TComma() : this(",", 0, 0)
+        {
+        }
+
+        public TComma(string text, int line, int pos) : base(text, line, pos)
+        {
+        }
+
+        public override object Clone()
+        {
+            return new TComma(this.Text, this.Line, this.Pos);
+        }
+
+        public override void Apply(Switch sw)
+        {
+            ((Analysis)sw).CaseTComma(this);
+        }
+    }
+}
