@@ -235,138 +235,135 @@ namespace elralor.parser {
                         {
                             
                             case 0: 
-                                // Every New* method pops its right-hand side before GoTo runs. C#
-                                // evaluates arguments left to right, though, so GoTo(...) is
-                                // computed before New*() pops. The goto is therefore taken from
-                                // the state that is on top while the symbols are still on the
-                                // stack, and the tables are built around that order. Several rules
+                                // Every New* method pops its right-hand side before GoTo runs,
+                                // so the goto is taken from the state left on top. Several rules
                                 // share one GoTo index because they reduce to the same
                                 // nonterminal, as with 4/5, 6-9 and 10-16.
-                                this.Push(GoTo(0), New0());
+                                { ArrayList reduced = New0(); this.Push(GoTo(0), reduced); }
                                 break;
                             
                             case 1: 
-                                this.Push(GoTo(1), New1());
+                                { ArrayList reduced = New1(); this.Push(GoTo(1), reduced); }
                                 break;
                             
                             case 2: 
-                                this.Push(GoTo(2), New2());
+                                { ArrayList reduced = New2(); this.Push(GoTo(2), reduced); }
                                 break;
                             
                             case 3: 
-                                this.Push(GoTo(3), New3());
+                                { ArrayList reduced = New3(); this.Push(GoTo(3), reduced); }
                                 break;
                             
                             case 4: 
-                                this.Push(GoTo(4), New4());
+                                { ArrayList reduced = New4(); this.Push(GoTo(4), reduced); }
                                 break;
                             
                             case 5: 
-                                this.Push(GoTo(4), New5());
+                                { ArrayList reduced = New5(); this.Push(GoTo(4), reduced); }
                                 break;
                             
                             case 6: 
-                                this.Push(GoTo(5), New6());
+                                { ArrayList reduced = New6(); this.Push(GoTo(5), reduced); }
                                 break;
                             
                             case 7: 
-                                this.Push(GoTo(5), New7());
+                                { ArrayList reduced = New7(); this.Push(GoTo(5), reduced); }
                                 break;
                             
                             case 8: 
-                                this.Push(GoTo(5), New8());
+                                { ArrayList reduced = New8(); this.Push(GoTo(5), reduced); }
                                 break;
                             
                             case 9: 
-                                this.Push(GoTo(5), New9());
+                                { ArrayList reduced = New9(); this.Push(GoTo(5), reduced); }
                                 break;
                             
                             case 10: 
-                                this.Push(GoTo(6), New10());
+                                { ArrayList reduced = New10(); this.Push(GoTo(6), reduced); }
                                 break;
                             
                             case 11: 
-                                this.Push(GoTo(6), New11());
+                                { ArrayList reduced = New11(); this.Push(GoTo(6), reduced); }
                                 break;
                             
                             case 12: 
-                                this.Push(GoTo(6), New12());
+                                { ArrayList reduced = New12(); this.Push(GoTo(6), reduced); }
                                 break;
                             
                             case 13: 
-                                this.Push(GoTo(6), New13());
+                                { ArrayList reduced = New13(); this.Push(GoTo(6), reduced); }
                                 break;
                             
                             case 14: 
-                                this.Push(GoTo(6), New14());
+                                { ArrayList reduced = New14(); this.Push(GoTo(6), reduced); }
                                 break;
                             
                             case 15: 
-                                this.Push(GoTo(6), New15());
+                                { ArrayList reduced = New15(); this.Push(GoTo(6), reduced); }
                                 break;
                             
                             case 16: 
-                                this.Push(GoTo(6), New16());
+                                { ArrayList reduced = New16(); this.Push(GoTo(6), reduced); }
                                 break;
                             
                             case 17: 
-                                this.Push(GoTo(7), New17());
+                                { ArrayList reduced = New17(); this.Push(GoTo(7), reduced); }
                                 break;
                             
                             case 18: 
-                                this.Push(GoTo(8), New18());
+                                { ArrayList reduced = New18(); this.Push(GoTo(8), reduced); }
                                 break;
                             
                             case 19: 
-                                this.Push(GoTo(9), New19());
+                                { ArrayList reduced = New19(); this.Push(GoTo(9), reduced); }
                                 break;
                             
                             case 20: 
-                                this.Push(GoTo(10), New20());
+                                { ArrayList reduced = New20(); this.Push(GoTo(10), reduced); }
                                 break;
                             
                             case 21: 
-                                this.Push(GoTo(10), New21());
+                                { ArrayList reduced = New21(); this.Push(GoTo(10), reduced); }
                                 break;
                             
                             case 22: 
-                                this.Push(GoTo(10), New22());
+                                { ArrayList reduced = New22(); this.Push(GoTo(10), reduced); }
                                 break;
                             
                             case 23: 
-                                this.Push(GoTo(10), New23());
+                                { ArrayList reduced = New23(); this.Push(GoTo(10), reduced); }
                                 break;
                             
                             case 24: 
-                                this.Push(GoTo(11), New24());
+                                { ArrayList reduced = New24(); this.Push(GoTo(11), reduced); }
                                 break;
                             
                             case 25: 
-                                this.Push(GoTo(11), New25());
+                                { ArrayList reduced = New25(); this.Push(GoTo(11), reduced); }
                                 break;
                             
                             case 26: 
-                                this.Push(GoTo(12), New26());
+                                { ArrayList reduced = New26(); this.Push(GoTo(12), reduced); }
                                 break;
                             
                             case 27: 
-                                this.Push(GoTo(12), New27());
+                                { ArrayList reduced = New27(); this.Push(GoTo(12), reduced); }
                                 break;
                             
                             case 28: 
-                                this.Push(GoTo(13), New28());
+                                { ArrayList reduced = New28(); this.Push(GoTo(13), reduced); }
                                 break;
                             
                             case 29: 
-                                this.Push(GoTo(13), New29());
+                                { ArrayList reduced = New29(); this.Push(GoTo(13), reduced); }
                                 break;
                             
                             case 30: 
-                                this.Push(GoTo(14), New30());
+                                { ArrayList reduced = New30(); this.Push(GoTo(14), reduced); }
                                 break;
                             
                             case 31: 
-                                this.Push(GoTo(14), New31());
+                                { ArrayList reduced = New31(); this.Push(GoTo(14), reduced); }
                                 break;
                             
                         }

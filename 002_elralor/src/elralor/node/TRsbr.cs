@@ -1,0 +1,24 @@
+using elralor.analysis;
+
+namespace elralor.node
+{
+    /// <summary>
+    /// ']' token; the parser has no rule that uses it.
+    /// </summary>
+    public sealed class TRsbr : Token
+    {
+        public TRsbr(string text, int line, int pos) : base(text, line, pos)
+        {
+        }
+
+        public override object Clone()
+        {
+            return new TRsbr(this.Text, this.Line, this.Pos);
+        }
+
+        public override void Apply(Switch sw)
+        {
+            ((Analysis)sw).CaseTRsbr(this);
+        }
+    }
+}
