@@ -43,17 +43,6 @@ namespace Ebnf.node
         internal abstract void ReplaceChild(Node oldChild, Node newChild);
 
         /// <summary>
-        /// Takes this node's place in its parent; does nothing for a node without a parent.
-        /// </summary>
-        public void ReplaceBy(Node node)
-        {
-            if (this.parent != null)
-            {
-                this.parent.ReplaceChild(this, node);
-            }
-        }
-
-        /// <summary>
         /// Text of an optional child; an absent child gives an empty string.
         /// </summary>
         protected string ToString(Node node)
