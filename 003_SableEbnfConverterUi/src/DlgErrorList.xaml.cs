@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
@@ -115,7 +116,7 @@ namespace SableEbnfConverterUi
 
             if(ret == null)
             {
-                foreach(SProd xProd in _grammar.Productions)
+                foreach(SProd xProd in _grammar.Productions.Where(x => x is SProd))
                 {
                     if(this.searchForValidateTarget(vr.For, xProd.LastValidationResult))
                     {

@@ -709,15 +709,15 @@ namespace SableEbnfConverterUi
                         // the scope of the error's type. Errors that match no element, or have no
                         // element type, still appear under Last SableCC Output but are not
                         // attached to any element.
-                        affected = _grammar.FindNamedElement(err.AffectedElementName, EReferenceMode.ByCaseSensitiveName, EReferenceScope.Productions);
+                        affected = _grammar.FindNamedElement(err.AffectedElementName, EReferenceMode.Any, EReferenceScope.ProductionsOnly);
                         break;
 
                     case SableGrammarError.SableELementType.Token:
-                        affected = _grammar.FindNamedElement(err.AffectedElementName, EReferenceMode.ByCaseSensitiveName, EReferenceScope.Tokens);
+                        affected = _grammar.FindNamedElement(err.AffectedElementName, EReferenceMode.Any, EReferenceScope.TokensOnly);
                         break;
 
                     case SableGrammarError.SableELementType.Helper:
-                        affected = _grammar.FindNamedElement(err.AffectedElementName, EReferenceMode.ByCaseSensitiveName, EReferenceScope.Helpers);
+                        affected = _grammar.FindNamedElement(err.AffectedElementName, EReferenceMode.FromHelper, EReferenceScope.Default);
                         break;
                 }
 

@@ -92,7 +92,7 @@ namespace SableEbnfConverterUi
 			// Shift the previous state before computing the new one, so HasNewError is true only
 			// on the first validation that turns severe and clears on the next one.
 			_hadErrorBefore = _hasErrorNow;
-			_hasErrorNow = LastValidationResult.Level >= ValidateLevel.Severe;
+			_hasErrorNow = LastValidationResult.Level >= ValidationLevel.Error;
 			if (_propertyChanged != null)
 			{
 				_propertyChanged(this, new PropertyChangedEventArgs("LastValidationResult"));

@@ -25,22 +25,22 @@ namespace SableEbnfConverterUi
 				ValidateResult valRes = (ValidateResult)value;
 				switch (valRes.Level)
 				{
-					case ValidationLevel.Good:
+					case ValidationLevel.Valid:
 						imageName = "Vali-Good";
 						break;
-					case ValidationLevel.SubWarning:
+					case ValidationLevel.WarningOnSubordinate:
 						imageName = "Vali-SubWarning";
 						break;
 					case ValidationLevel.Warning:
 						imageName = "Vali-Warning";
 						break;
-					case ValidationLevel.SubError:
+					case ValidationLevel.ErrorOnSubordinate:
 						imageName = "Vali-SubError";
 						break;
 					case ValidationLevel.Error:
 						imageName = "Vali-Error";
 						break;
-					case ValidationLevel.ExtError:
+					case ValidationLevel.ExternalError:
 						imageName = "Vali-ExtError";
 						break;
 					default:

@@ -51,12 +51,12 @@ namespace SableEbnfConverterUi.SableModelControls
                     refreshChildControl();
                 }
 
-                menModeAdd.IsChecked = (_target.ChildOp == EHelperChildOp.add);
-                menModeSub.IsChecked = (_target.ChildOp == EHelperChildOp.sub);
+                menModeAdd.IsChecked = (_target.ChildOp == EHelperChildOp.Add);
+                menModeSub.IsChecked = (_target.ChildOp == EHelperChildOp.Subtract);
             }
 
             if ( _target != null )
-                menAddMode.Header = ( _target.ChildOp == EHelperChildOp.add ? "+" : "-" );
+                menAddMode.Header = ( _target.ChildOp == EHelperChildOp.Add ? "+" : "-" );
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace SableEbnfConverterUi.SableModelControls
 
         private void menModeAdd_Click( object sender, RoutedEventArgs e )
         {
-            _target.ChildOp = EHelperChildOp.add;
+            _target.ChildOp = EHelperChildOp.Add;
             menModeAdd.IsChecked = true;
             menModeSub.IsChecked = false;
             menAddMode.Header = "+";
@@ -151,7 +151,7 @@ namespace SableEbnfConverterUi.SableModelControls
 
         private void menModeSub_Click( object sender, RoutedEventArgs e )
         {
-            _target.ChildOp = EHelperChildOp.sub;
+            _target.ChildOp = EHelperChildOp.Subtract;
             menModeAdd.IsChecked = false;
             menModeSub.IsChecked = true;
             menAddMode.Header = "-";

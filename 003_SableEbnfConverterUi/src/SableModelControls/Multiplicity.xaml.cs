@@ -65,19 +65,19 @@ namespace SableEbnfConverterUi.SableModelControls
 
             switch ( _target.Multiplicity )
             {
-                case EMultiplicity.ONE_OR_MORE:
+                case EMultiplicity.OneToMany:
                     menTopLevel.Header = "+";
                     menOneToMany.IsChecked = true;
                     break;
-                case EMultiplicity.ONE_ONLY:
+                case EMultiplicity.OneToOne:
                     menTopLevel.Header = "1";
                     menOneToOne.IsChecked = true;
                     break;
-                case EMultiplicity.ZERO_OR_ONE:
+                case EMultiplicity.ZeroToOne:
                     menTopLevel.Header = "?";
                     menZeroToOne.IsChecked = true;
                     break;
-                case EMultiplicity.ZERO_OR_MORE:
+                case EMultiplicity.ZeroToMany:
                     menTopLevel.Header = "*";
                     menZeroToMany.IsChecked = true;
                     break;
@@ -90,25 +90,25 @@ namespace SableEbnfConverterUi.SableModelControls
         private void menZeroToOne_Click( object sender, RoutedEventArgs e )
         {
             if ( _target != null )
-                _target.Multiplicity = EMultiplicity.ZERO_OR_ONE;
+                _target.Multiplicity = EMultiplicity.ZeroToOne;
         }
 
         private void menZeroToMany_Click( object sender, RoutedEventArgs e )
         {
             if ( _target != null )
-                _target.Multiplicity = EMultiplicity.ZERO_OR_MORE;
+                _target.Multiplicity = EMultiplicity.ZeroToMany;
         }
 
         private void menOneToOne_Click( object sender, RoutedEventArgs e )
         {
             if ( _target != null )
-                _target.Multiplicity = EMultiplicity.ONE_ONLY;
+                _target.Multiplicity = EMultiplicity.OneToOne;
         }
 
         private void menOneToMany_Click( object sender, RoutedEventArgs e )
         {
             if ( _target != null )
-                _target.Multiplicity = EMultiplicity.ONE_OR_MORE;
+                _target.Multiplicity = EMultiplicity.OneToMany;
         }
     }
 }

@@ -43,9 +43,9 @@ namespace SableEbnfConverterUi.SableModelControls
             butTextRep.GotFocus += focusTracker.GotFocus;
             butTextRep.LostFocus += focusTracker.LostFocus;
 
-            // Literal and character entries are offered only for ABSTRACT alternatives. Reference
+            // Literal and character entries are offered only for token alternatives. Reference
             // is always offered.
-            if (target.Mode == ElementMode.ABSTRACT) { menNewChar.Visibility = Visibility.Visible; menNewLiteral.Visibility = Visibility.Visible; }
+            if (target.Mode == ElementMode.Token) { menNewChar.Visibility = Visibility.Visible; menNewLiteral.Visibility = Visibility.Visible; }
 
             focusTracker.ContextLostFocus += new EventHandler(focusTracker_ContextLostFocus);
         }
@@ -56,12 +56,11 @@ namespace SableEbnfConverterUi.SableModelControls
         }
 
         /// <summary>
-        /// Only TEXT mode has a view representation. In any other mode both panels are hidden and
-        /// the control shows nothing until edited.
+        /// A production alternative shows its {name}; a token alternative shows its elements' text.
         /// </summary>
         private void switchToView()
         {
-            if (_target.Mode == ElementMode.TEXT)
+            if (_target.Mode == ElementMode.Production)
             {
                 panEditMode.Visibility = Visibility.Hidden;
                 panViewMode.Visibility = Visibility.Visible;
@@ -72,9 +71,10 @@ namespace SableEbnfConverterUi.SableModelControls
             }
             else
             {
-                panViewMode.Visibility = Visibility.Hidden;
+                panViewMode.Visibility = Visibility.Visible;
                 panEditMode.Visibility = Visibility.Hidden;
                 butDeleteELement.Visibility = Visibility.Hidden;
+                butTextRep.Content = _target.Elements.Count > 0 ? _target.ToString() : "<empty>";
             }
         }
 

@@ -42,7 +42,7 @@ namespace SableEbnfConverterUi.SableModelControls {
 
 		private void menNewAlt_Click( object sender, RoutedEventArgs e ) {
 			SAlt newAlt=new SAlt();
-			newAlt.Mode = ElementMode.UserDefined;
+			newAlt.Mode = ElementMode.Token;
 			_target.Alts.Add(newAlt);
 			// No "|" label is added before a newly added alternative.
 			addAlt(newAlt);
@@ -59,7 +59,7 @@ namespace SableEbnfConverterUi.SableModelControls {
 
 		private void menNewLiteral_Click( object sender, RoutedEventArgs e ) {
 			SEmbeddedLiteral literal = new SEmbeddedLiteral();
-			literal.Mode = ElementMode.UserDefined;
+			literal.Mode = ElementMode.Token;
 			// AddElementInNewAlt returns the alternative that wraps the element, and that
 			// alternative gets its own control.
 			addAlt(_target.AddElementInNewAlt(literal));
@@ -67,13 +67,13 @@ namespace SableEbnfConverterUi.SableModelControls {
 
 		private void menNewCharacter_Click( object sender, RoutedEventArgs e ) {
 			SSingleSpecialCharacter character = new SSingleSpecialCharacter();
-			character.Mode = ElementMode.UserDefined;
+			character.Mode = ElementMode.Token;
 			addAlt(_target.AddElementInNewAlt(character));
 		}
 
 		private void menNewReference_Click( object sender, RoutedEventArgs e ) {
 			SReference reference = new SReference(_grammar);
-			reference.Mode = ElementMode.UserDefined;
+			reference.Mode = ElementMode.Token;
 			addAlt(_target.AddElementInNewAlt(reference));
 		}
 	}
