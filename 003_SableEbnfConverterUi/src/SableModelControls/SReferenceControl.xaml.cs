@@ -67,9 +67,9 @@ namespace SableEbnfConverterUi.SableModelControls
 		private void findReference()
 		{
 			DlgFindReference dlg;
-			// Production-mode references open the dialog with one set of filter flags, and all
-			// other references with the inverse set.
-			if (_target.Mode == ElementMode.Production)
+			// Token-mode references may only name helpers; all other references name tokens or
+			// productions.
+			if (_target.Mode == ElementMode.Token)
 				dlg = new DlgFindReference(_target.OwningGrammar, true, false, false);
 			else
 				dlg = new DlgFindReference(_target.OwningGrammar, false, true, true);
