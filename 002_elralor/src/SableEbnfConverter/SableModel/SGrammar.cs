@@ -166,9 +166,7 @@ namespace SableEbnfConverter.SableModel
 
         public void RemoveElement(SGrammarElement element)
         {
-            Helpers.Remove(element as SHelper);
-            Tokens.Remove(element as SToken);
-            Productions.Remove(element);
+            removeFromLists(element);
             onElementListUpdated();
         }
 
@@ -177,10 +175,15 @@ namespace SableEbnfConverter.SableModel
         /// </summary>
         private void replaceElement(SGrammarElement oldElement, SNamedGrammarElement newElement)
         {
-            Helpers.Remove(oldElement as SHelper);
-            Tokens.Remove(oldElement as SToken);
-            Productions.Remove(oldElement);
+            removeFromLists(oldElement);
             AddElement(newElement);
+        }
+
+        private void removeFromLists(SGrammarElement element)
+        {
+            Helpers.Remove(element as SHelper);
+            Tokens.Remove(element as SToken);
+            Productions.Remove(element);
         }
 
         private void onElementListUpdated()
