@@ -60,7 +60,7 @@ namespace SableEbnfConverter.SableModel
                     SAlt alt = prod.Alternatives[i];
                     if (alt.Name != null || prod.Alternatives.Count > 1)
                     {
-                        alt.Name = uniqueName(ToSableIdentifier(alt.Name ?? prod.Name + "_alt" + (i + 1)), altNames);
+                        alt.Name = uniqueName(toSableIdentifier(alt.Name ?? prod.Name + "_alt" + (i + 1)), altNames);
                     }
                     nameSiblingReferences(alt);
                 }
@@ -72,7 +72,7 @@ namespace SableEbnfConverter.SableModel
         /// characters (and a leading digit) become their CharacterSubstitutions word, and a name in
         /// ElementNameExceptions is replaced. "For-Each" gives "forminueach", "class" "classkw".
         /// </summary>
-        public static string ToSableIdentifier(string name)
+        private static string toSableIdentifier(string name)
         {
             StringBuilder sb = new StringBuilder();
             foreach (char c in name ?? "")
@@ -120,7 +120,7 @@ namespace SableEbnfConverter.SableModel
             var names = new HashSet<string>();
             foreach (SNamedGrammarElement e in elements)
             {
-                e.Name = uniqueName(ToSableIdentifier(e.Name), names);
+                e.Name = uniqueName(toSableIdentifier(e.Name), names);
             }
         }
 
