@@ -52,9 +52,12 @@ namespace SableEbnfConverter.Tests.Mappers
         {
             var any = Assert.Throws<MappingException>(() => map("zoo-any.bnf"));
             Assert.Equal(EMappingExceptionCategory.NoSensibleTransformation, any.Category);
+            // The editor's loadGrammar shows the message of an ApplicationException.
+            Assert.IsAssignableFrom<System.ApplicationException>(any);
             var marked = Assert.Throws<MappingException>(() => map("zoo-marked.bnf"));
             Assert.Equal(EMappingExceptionCategory.NoSensibleTransformation, marked.Category);
             Assert.Equal("Marked expressions are not currently supported.", marked.Message);
+            Assert.IsAssignableFrom<System.ApplicationException>(marked);
         }
 
         [Fact]

@@ -120,6 +120,23 @@ namespace SableEbnfConverter.Tests.SableModel
         }
 
         [Fact]
+        public void LiteralsHoldingQuotesAreWrittenSoSableCCAcceptsThem()
+        {
+            var g = new SGrammar();
+            var quoted = new SToken(g) { Name = "quoted" };
+            var values = new SAlt();
+            foreach (string value in new[] { "don't", "'a'", "x''y" })
+            {
+                values.Elements.Add(new SEmbeddedLiteral() { Value = value });
+            }
+            quoted.Alts.Add(values);
+            g.Tokens.Add(quoted);
+
+            string output;
+            Assert.True(SableCC.Run(g.ToString(), out output) == 0, g + "\n" + output);
+        }
+
+        [Fact]
         public void FindNamedElementTakesKindsUpToTheModeAndPrefersTheHighest()
         {
             var g = new SGrammar();

@@ -6,7 +6,7 @@ namespace SableEbnfConverter
     /// Raised when a grammar cannot be converted; Category tells callers which kind of failure
     /// occurred.
     /// </summary>
-    public class MappingException : Exception
+    public class MappingException : ApplicationException
     {
         public MappingException(EMappingExceptionCategory errorCategory) : base()
         {

@@ -605,17 +605,24 @@ namespace SableEbnfConverter.SableModel
 
         public override string ToString()
         {
-            // A null value prints as an empty pair of quotes. Validate reports null and empty
-            // values as errors.
-            if (this.Value == null) return "''";
+            // A null or empty value prints as an empty pair of quotes. Validate reports null and
+            // empty values as errors.
+            if (string.IsNullOrEmpty(this.Value)) return "''";
 
-            // A value made only of a quote prints as three quotes, without the extra wrapping
-            // quotes the general case below would add.
+            // A value made only of a quote prints as three quotes.
             if (this.Value == "'") return "'''";
 
-            // A single quote inside the value is written as three quotes. For example, it's
-            // becomes 'it'''s'.
-            return "'" + this.Value.Replace("'", "'''") + "'";
+            // SableCC has no escape inside a string, so each quote is its own literal ''' joined
+            // to the quoted parts beside it, and no empty '' is written. For example, it's becomes
+            // 'it' ''' 's', and 'a' becomes ''' 'a' '''.
+            string[] parts = this.Value.Split('\'');
+            List<string> pieces = new List<string>();
+            for (int i = 0; i < parts.Length; i++)
+            {
+                if (i > 0) pieces.Add("'''");
+                if (parts[i].Length > 0) pieces.Add("'" + parts[i] + "'");
+            }
+            return string.Join(" ", pieces);
         }
 
         public override ValidateResult Validate()
