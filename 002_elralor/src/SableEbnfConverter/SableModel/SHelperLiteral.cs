@@ -33,8 +33,8 @@ namespace SableEbnfConverter.SableModel
         }
 
         /// <summary>
-        /// Quotes are written as in SEmbeddedLiteral; with a child the operation is bracketed as a
-        /// set, for example "['a' - X]".
+        /// A quote inside the value is written as three quotes; with a child the operation is
+        /// bracketed as a set, for example "['a' - X]".
         /// </summary>
         public override string ToString()
         {
