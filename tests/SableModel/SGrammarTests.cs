@@ -131,6 +131,12 @@ namespace SableEbnfConverter.Tests.SableModel
             }
             quoted.Alts.Add(values);
             g.Tokens.Add(quoted);
+            var helper = new SHelper(g) { Name = "donsquott" };
+            helper.Elements.Add(new SHelperLiteral(g) { Value = "don't" });
+            g.Helpers.Add(helper);
+            var helped = new SToken(g) { Name = "helped" };
+            helped.AddElementInNewAlt(new SReference(g) { ReferenceName = "donsquott" });
+            g.Tokens.Add(helped);
 
             string output;
             Assert.True(SableCC.Run(g.ToString(), out output) == 0, g + "\n" + output);

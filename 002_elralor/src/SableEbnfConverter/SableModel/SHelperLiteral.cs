@@ -33,13 +33,12 @@ namespace SableEbnfConverter.SableModel
         }
 
         /// <summary>
-        /// A quote inside the value is written as three quotes; with a child the operation is
-        /// bracketed as a set, for example "['a' - X]".
+        /// Quotes are written as in SEmbeddedLiteral; with a child the operation is bracketed as a
+        /// set, for example "['a' - X]".
         /// </summary>
         public override string ToString()
         {
-            string str = "'" + (this.Value ?? "").Replace("'", "'''") + "'";
-            if (this.Value == "'") str = "'''";
+            string str = new SEmbeddedLiteral() { Value = this.Value }.ToString();
             return this.Child == null ? str : "[" + str + childToString() + "]";
         }
 
