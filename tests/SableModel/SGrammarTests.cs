@@ -125,7 +125,7 @@ namespace SableEbnfConverter.Tests.SableModel
             var g = new SGrammar();
             var quoted = new SToken(g) { Name = "quoted" };
             var values = new SAlt();
-            foreach (string value in new[] { "don't", "'a'", "x''y" })
+            foreach (string value in new[] { "don't", "'a'", "x''y", "'" })
             {
                 values.Elements.Add(new SEmbeddedLiteral() { Value = value });
             }

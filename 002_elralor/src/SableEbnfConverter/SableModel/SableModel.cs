@@ -609,12 +609,9 @@ namespace SableEbnfConverter.SableModel
             // empty values as errors.
             if (string.IsNullOrEmpty(this.Value)) return "''";
 
-            // A value made only of a quote prints as three quotes.
-            if (this.Value == "'") return "'''";
-
             // SableCC has no escape inside a string, so each quote is its own literal ''' joined
             // to the quoted parts beside it, and no empty '' is written. For example, it's becomes
-            // 'it' ''' 's', and 'a' becomes ''' 'a' '''.
+            // 'it' ''' 's', 'a' becomes ''' 'a' ''', and a lone quote becomes '''.
             string[] parts = this.Value.Split('\'');
             List<string> pieces = new List<string>();
             for (int i = 0; i < parts.Length; i++)
