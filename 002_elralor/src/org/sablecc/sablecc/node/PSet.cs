@@ -1,0 +1,6 @@
+namespace org.sablecc.sablecc.node
+{
+	public abstract class PSet : Node
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace org.sablecc.sablecc.node
+{
+    /// <summary>
+    /// A node that dispatches itself to a visitor.
+    /// </summary>
+    public interface Switchable
+    {
+        void Apply(Switch sw);
+    }
+}
