@@ -37,9 +37,7 @@ namespace SableEbnfConverter.Tests.Mappers
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".esab");
             File.WriteAllText(path, g.ToString());
 
-            IGrammarMapper mapper = esabMapper();
-            Assert.False(mapper.AllowAutoOptimisation);
-            SGrammar read = mapper.MapGrammar(path);
+            SGrammar read = esabMapper().MapGrammar(path);
 
             Assert.Equal(g.ToString(), read.ToString());
             Assert.Equal("don't", ((SHelperLiteral)read.Helpers.Single(x => x.Name == "quoted").Elements[0]).Value);

@@ -89,7 +89,8 @@ namespace SableEbnfConverter
         private static SHelper processHelper(AHelperDef def, SGrammar owner)
         {
             SHelper helper = new SHelper(owner) { Name = def.GetId().Text };
-            foreach (AConcat concat in ((ARegExp)def.GetRegExp()).GetConcats())
+            IList concats = ((ARegExp)def.GetRegExp()).GetConcats();
+            foreach (AConcat concat in concats)
             {
                 IList unExps = concat.GetUnExps();
                 if (unExps.Count == 0) continue;
@@ -97,7 +98,7 @@ namespace SableEbnfConverter
 
                 List<PBasic> basics = unExps.Cast<AUnExp>().Select(x => x.GetBasic()).ToList();
                 List<SCharacterRange> union = basics.Count == 1 ? rangeUnion(basics[0], owner) : null;
-                if (union != null && ((ARegExp)def.GetRegExp()).GetConcats().Count == 1)
+                if (union != null && concats.Count == 1)
                 {
                     helper.Elements.AddRange(union);
                 }
