@@ -14,6 +14,11 @@ namespace SableCCAdapter
             stringBuilder.AppendLine(e.Data);
         }
 
+        public void AppendLine(string line)
+        {
+            stringBuilder.AppendLine(line);
+        }
+
         public string GetText()
         {
             return stringBuilder.ToString();

@@ -182,8 +182,7 @@ namespace SableCCAdapter
         public static string GetConfigFolder()
         {
             var exeDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).appendSeparator();
-            // This asks whether the AppDomain grants write permission; it does not check
-            // filesystem access rights.
+            // The file is opened for writing, so the user's filesystem access rights decide.
             if (testWritability(exeDir + CONFIG_FILE_NAME))
             {
                 return exeDir;
@@ -197,6 +196,16 @@ namespace SableCCAdapter
         {
             var exeWriteCheck = new PermissionSet(PermissionState.None);
             exeWriteCheck.AddPermission(new FileIOPermission(FileIOPermissionAccess.Write, filepath));
+            try
+            {
+                // A file made only for this check is deleted again when it is closed.
+                using (File.Exists(filepath) ? new FileStream(filepath, FileMode.Open, FileAccess.Write)
+                    : new FileStream(filepath, FileMode.CreateNew, FileAccess.Write, FileShare.None, 1, FileOptions.DeleteOnClose)) { }
+            }
+            catch (Exception ex) when (ex is UnauthorizedAccessException || ex is IOException)
+            {
+                return false;
+            }
             return exeWriteCheck.IsSubsetOf(AppDomain.CurrentDomain.PermissionSet);
         }
         #endregion

@@ -62,8 +62,11 @@ namespace SableCCAdapter
                             elementType = SableGrammarError.SableELementType.Unknown;
                             break;
                     }
-                    // The first character is always removed, even when the type is Unknown.
-                    elementName = elementName.Substring(1);
+                    // The type prefix letter is removed only when there is one; "EOF" has none.
+                    if (elementType != SableGrammarError.SableELementType.Unknown)
+                    {
+                        elementName = elementName.Substring(1);
+                    }
 
                     if (line.Contains(REDUCE_REDUCE_ERROR))
                     {
@@ -94,6 +97,19 @@ namespace SableCCAdapter
                     {
                         errorText.AppendLine(line);
                     }
+                }
+            }
+
+            // The error stream holds the exception SableCC stops with. One whose message stands on
+            // its own line, such as "...ParserException: [3,6] expecting: ';'", is a grammar syntax
+            // error; a conflict's exception has an empty message and its text, already read above,
+            // on the lines after it.
+            foreach (string line in sableErrorOutput.Replace("\r", "").Split('\n'))
+            {
+                int messageStart = line.IndexOf("Exception: ");
+                if (messageStart > 0 && !Char.IsWhiteSpace(line[0]) && line.Substring(messageStart + 11).Trim().Length > 0)
+                {
+                    errorList.Add(new SableGrammarError(SableGrammarError.ErrorType.GrammarSyntax) { FullText = line });
                 }
             }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.IO;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Threading;
 using System.Threading;
@@ -26,13 +27,15 @@ namespace SableCCAdapter
 
         private Thread monitorThread;
 
+        private volatile Boolean hasFinished;
+
         /// <summary>
         /// Gets if the SableRunner instance has finished calling SableCC
         /// </summary>
         public Boolean HasFinished
         {
-            get;
-            private set;
+            get { return hasFinished; }
+            private set { hasFinished = value; }
         }
 
         /// <summary>
@@ -87,6 +90,14 @@ namespace SableCCAdapter
             // there; this assumes that thread pumps a dispatcher.
             originalContextDispatcher = Dispatcher.CurrentDispatcher;
 
+            // Checked here, on the caller's thread, so the caller gets the exception.
+            var configInstance = SableAdapterConfig.GetInstance();
+            if (configInstance.JavaBinPath == null || configInstance.SableBinPath == null || configInstance.SableCommandLine == null)
+            {
+                throw new InvalidOperationException("SableCC environment has not been configured. Please ensure paths " +
+                    "have been configured before attempting to run SableCC.");
+            }
+
             ThreadStart start = new ThreadStart(run);
             monitorThread = new Thread(start);
             // Work starts inside the constructor, so a handler subscribed after it returns can
@@ -98,13 +109,6 @@ namespace SableCCAdapter
         private void run()
         {
             var configInstance = SableAdapterConfig.GetInstance();
-            // An exception thrown here happens on the background thread, so it is not caught by
-            // the caller and ends the process.
-            if (configInstance.JavaBinPath == null || configInstance.SableBinPath == null || configInstance.SableCommandLine == null)
-            {
-                throw new InvalidOperationException("SableCC environment has not been configured. Please ensure paths " +
-                    "have been configured before attempting to run SableCC.");
-            }
 
             var commandline = configInstance.SableCommandLine;
             // Paths are quoted only when they contain a space; any quotes already inside the path
@@ -136,20 +140,32 @@ namespace SableCCAdapter
             process.OutputDataReceived += sableOutput.OutputReceivedHandler;
             process.ErrorDataReceived += sableError.OutputReceivedHandler;
             
-            process.Start();
-            // Both streams are read asynchronously, so a full pipe buffer cannot block the child
-            // while this thread waits.
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
-            // The parameterless WaitForExit also waits for the asynchronous readers to reach end
-            // of stream, so the collected output is complete before Finished is raised.
-            process.WaitForExit();
+            try
+            {
+                process.Start();
+                // Both streams are read asynchronously, so a full pipe buffer cannot block the child
+                // while this thread waits.
+                process.BeginOutputReadLine();
+                process.BeginErrorReadLine();
+                // The parameterless WaitForExit also waits for the asynchronous readers to reach end
+                // of stream, so the collected output is complete before Finished is raised.
+                process.WaitForExit();
+            }
+            catch (Win32Exception ex)
+            {
+                // A Java executable that cannot be started is reported in the error output, so the
+                // run still finishes instead of ending the process from this thread.
+                sableError.AppendLine(ex.Message);
+            }
+            finally
+            {
+                process.Dispose();
+            }
 
-            
-            if (Finished != null) { originalContextDispatcher.BeginInvoke(Finished, new object[] { this, new EventArgs() }); }
-            // This is set after BeginInvoke queues the event, so a handler that runs quickly may
-            // still see HasFinished as false.
+            // Set before Finished is queued, so its handlers and any thread polling see the run as
+            // finished.
             HasFinished = true;
+            if (Finished != null) { originalContextDispatcher.BeginInvoke(Finished, new object[] { this, new EventArgs() }); }
         }
 
 

@@ -102,6 +102,20 @@ namespace SableEbnfConverter.Tests.SableCCAdapter
         }
 
         [Fact]
+        public void RunnerReportsMissingSettingsToTheCallerAndAJavaThatCannotStartInItsOutput()
+        {
+            TestConfig.Reload(null);
+            Assert.Throws<InvalidOperationException>(() => new SableRunner(Path.Combine(_dir, "Test.sablecc"), Path.Combine(_dir, "TestOutput")));
+
+            configure();
+            SableAdapterConfig.GetInstance().JavaExeName = "no-such-java";
+            var runner = new SableRunner(Path.Combine(_dir, "Test.sablecc"), Path.Combine(_dir, "TestOutput"));
+            for (int i = 0; i < 100 && !runner.HasFinished; i++) Thread.Sleep(100);
+            Assert.True(runner.HasFinished, "the runner did not finish");
+            Assert.NotEmpty(runner.StandardError.Trim());
+        }
+
+        [Fact]
         public void ConflictFreeGrammarComesBackWithoutErrorsAndGeneratedFiles()
         {
             configure();

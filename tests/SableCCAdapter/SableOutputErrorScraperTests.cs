@@ -51,6 +51,22 @@ namespace SableEbnfConverter.Tests.SableCCAdapter
         }
 
         [Fact]
+        public void ErrorStreamExceptionWithAMessageIsAGrammarSyntaxError()
+        {
+            // SableCC 3.7 stops on a syntax error with the exception on the error stream, and on a
+            // conflict with an exception whose message (the conflict) follows on the next lines.
+            var errors = SableOutputErrorScraper.ScrapeOutput(SHIFT_REDUCE_OUTPUT,
+                "org.sablecc.sablecc.parser.ParserException: [3,6] expecting: ';', '/'\r\n" +
+                "\tat org.sablecc.sablecc.parser.Parser.parse(Parser.java:181)\r\n" +
+                "java.lang.RuntimeException: \r\n\r\n" + SHIFT_REDUCE_OUTPUT).ToList();
+
+            Assert.Equal(2, errors.Count);
+            Assert.Equal(SableGrammarError.ErrorType.ShiftReduce, errors[0].Type);
+            Assert.Equal(SableGrammarError.ErrorType.GrammarSyntax, errors[1].Type);
+            Assert.Equal("org.sablecc.sablecc.parser.ParserException: [3,6] expecting: ';', '/'", errors[1].FullText);
+        }
+
+        [Fact]
         public void OutputWithoutConflictsGivesNoErrors()
         {
             Assert.Empty(SableOutputErrorScraper.ScrapeOutput(" -- Generating parser for x\nVerifying identifiers.\n\n", ""));
