@@ -57,6 +57,21 @@ namespace SableEbnfConverter.Tests.Mappers
         }
 
         [Fact]
+        public void TerminalsNamedLikeRulesGetTokensOfTheirOwn()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "stmt = \"stmt\" , Block ;\nBlock = \"block\" ;\n");
+            SGrammar g = new EbnfSableMapper().MapGrammar(path);
+
+            Assert.Equal("stmt2 Block", altText(g, "stmt", 0));
+            GrammarProcessor.CleanGrammar(g);
+            Assert.Equal("stmt2 block2", altText(g, "stmt", 0));
+            Assert.Equal("block", altText(g, "block2", 0));
+            string output;
+            Assert.True(SableCC.Run(g.ToString(), out output) == 0, g + "\n" + output);
+        }
+
+        [Fact]
         public void SyntaxErrorRaisesParserException()
         {
             var ex = Assert.Throws<Ebnf.parser.ParserException>(() => new EbnfSableMapper().MapGrammar(DataFile("ebnf-syntax-error.ebnf")));

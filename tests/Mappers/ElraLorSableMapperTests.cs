@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using SableEbnfConverter.SableModel;
 using Xunit;
@@ -61,10 +62,33 @@ namespace SableEbnfConverter.Tests.Mappers
         }
 
         [Fact]
+        public void NestedGroupsAndTerminalsNamedLikeProductionsGetNamesOfTheirOwn()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "stmt:\n        \"stmt\" (\"(\" {expr | \"x\"} \")\")?\nexpr:\n        \"expr\"\n");
+            SGrammar g = new ElraLorSableMapper().MapGrammar(path);
+
+            Assert.Equal(new[] { "prod0", "prod1", "stmt", "expr" }, g.Productions.Cast<SProd>().Select(x => x.Name));
+            Assert.Equal(new[] { "expr", "x" }, alts(g, "prod0"));
+            Assert.Equal(new[] { "( prod0 )" }, alts(g, "prod1"));
+            Assert.Equal(new[] { "stmt2 prod1?" }, alts(g, "stmt"));
+            Assert.Equal(new[] { "expr2" }, alts(g, "expr"));
+            GrammarProcessor.CleanGrammar(g);
+            string output;
+            Assert.True(SableCC.Run(g.ToString(), out output) == 0, g + "\n" + output);
+        }
+
+        [Fact]
         public void SyntaxErrorRaisesParserException()
         {
             var ex = Assert.Throws<elralor.parser.ParserException>(() => map("zoo-syntax-error.bnf"));
             Assert.Equal("[2,23] expecting: ')', '|'", ex.Message);
+
+            // A CR LF line break counts one line.
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "expr:\r\n        term\r\nterm:\r\n        INT ) INT\r\n");
+            ex = Assert.Throws<elralor.parser.ParserException>(() => new ElraLorSableMapper().MapGrammar(path));
+            Assert.Equal("[4,13] expecting: newline", ex.Message);
         }
     }
 }

@@ -189,5 +189,22 @@ namespace SableEbnfConverter.Tests.SableModel
             Assert.Contains(reversed, failed);
             Assert.Equal(5, failed.Count);
         }
+
+        [Fact]
+        public void ExternalErrorsShowOnReferencesAndRangesWhenValidated()
+        {
+            var g = MappedGrammar();
+            var reference = ((SProd)g.Productions[1]).Alternatives[1].Elements[0];
+            var range = g.Helpers[0].Elements[0];
+            reference.SetExternalError("conflict on term");
+            range.SetExternalError("range reported");
+
+            g.Validate();
+
+            Assert.Equal(ValidationLevel.ExternalError, reference.LastValidationResult.Level);
+            Assert.Equal("conflict on term", reference.LastValidationResult.Message);
+            Assert.Equal(ValidationLevel.ExternalError, range.LastValidationResult.Level);
+            Assert.Equal("range reported", range.LastValidationResult.Message);
+        }
     }
 }

@@ -11,12 +11,15 @@ namespace SableEbnfConverter
         public SableEbnfConverter.SableModel.SGrammar MapGrammar(string filePath)
         {
             // The file is lexed and parsed in full before any mapping starts, so a syntax error
-            // surfaces from Parse without a partial grammar.
-            TextReader textReader = new StreamReader(filePath);
-            Ebnf.lexer.Lexer lexer = new Ebnf.lexer.Lexer(textReader);
+            // surfaces from Parse without a partial grammar. The reader is closed either way.
+            Ebnf.node.Start ast;
+            using (TextReader textReader = new StreamReader(filePath))
+            {
+                Ebnf.lexer.Lexer lexer = new Ebnf.lexer.Lexer(textReader);
 
-            Ebnf.parser.Parser parser = new Ebnf.parser.Parser(lexer);
-            Ebnf.node.Start ast = parser.Parse();
+                Ebnf.parser.Parser parser = new Ebnf.parser.Parser(lexer);
+                ast = parser.Parse();
+            }
 
             // The cast assumes the root production is always an AGrammar. Any other root throws an
             // InvalidCastException here.
@@ -197,9 +200,19 @@ namespace SableEbnfConverter
                 }
                 else
                 {
-                    // The token name is the literal text itself. Two references to the same
+                    // The token name is the literal text itself, numbered while a token or a rule
+                    // (mapped or still to come in the file) has it. Two references to the same
                     // literal resolve to the same name.
+                    Ebnf.node.Node root = termAtom;
+                    while (!(root is Ebnf.node.AGrammar)) root = root.Parent();
+                    var declared = ((Ebnf.node.AGrammar)root).GetElement().OfType<Ebnf.node.ARuleElement>()
+                        .Select(x => ((Ebnf.node.ALhs)((Ebnf.node.ARule)x.GetRule()).GetLhs()).GetIdentifier().Text);
                     literalHash = literalText; // no escaping needed
+                    for (int i = 2; owner.Tokens.Any(x => x.Name == literalHash) || owner.Productions.OfType<SableModel.SProd>().Any(x => x.Name == literalHash)
+                        || declared.Contains(literalHash); i++)
+                    {
+                        literalHash = literalText + i;
+                    }
                     SableModel.SToken term = new SableModel.SToken(owner);
                     term.Name = literalHash;
                     term.AddElementInNewAlt(new SableEbnfConverter.SableModel.SEmbeddedLiteral() { Value = literalText });

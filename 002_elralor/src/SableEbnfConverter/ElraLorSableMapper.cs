@@ -35,13 +35,15 @@ namespace SableEbnfConverter
 
         public SableEbnfConverter.SableModel.SGrammar MapGrammar(string filePath)
         {
-            // The reader is never closed here, so the file stays open until the reader is
-            // collected.
-            TextReader din = new StreamReader(filePath);
-            elralor.lexer.Lexer lexer = new elralor.lexer.Lexer(din);
-            elralor.parser.Parser parser = new elralor.parser.Parser(lexer);
+            // The reader is closed once the file is parsed, or when parsing throws.
+            elralor.node.Start ast;
+            using (TextReader din = new StreamReader(filePath))
+            {
+                elralor.lexer.Lexer lexer = new elralor.lexer.Lexer(din);
+                elralor.parser.Parser parser = new elralor.parser.Parser(lexer);
 
-            elralor.node.Start ast = parser.Parse();
+                ast = parser.Parse();
+            }
             // The cast throws InvalidCastException if the root is not an AGrammar.
             elralor.node.AGrammar root = (elralor.node.AGrammar)ast.GetPGrammar();
 
@@ -178,7 +180,7 @@ namespace SableEbnfConverter
             else if (terminalExp != null)
             {
                 // Find or make an equivalent token somewhere, return a reference:
-                String tokenName = findOrMakeBasicToken(terminalExp.GetTerminal().Text, owner);
+                String tokenName = findOrMakeBasicToken(terminalExp.GetTerminal(), owner);
                 SReference refer = new SReference(owner);
                 refer.ReferenceName = tokenName;
                 rtn = refer;
@@ -209,12 +211,7 @@ namespace SableEbnfConverter
 
         private static String buildGroupProd(elralor.node.PGroupExpression pGroupExpression, SGrammar grammar)
         {
-            // The name comes from the current production count. Nested groups are added before
-            // their parent, so the counts differ, but a user production already named like "prod3"
-            // would collide.
-            String name = "prod" + grammar.Productions.Count;
             SProd prod = new SProd(grammar);
-            prod.Name = name;
 
             // Get components:
             elralor.node.AParenthesisedGroupExpression parenth;
@@ -259,8 +256,11 @@ namespace SableEbnfConverter
                 }
             }
 
-            // Added only after all parts are mapped, so any nested groups appear earlier in the
-            // production list.
+            // The name comes from the production count read after all parts are mapped, so nested
+            // groups, which appear earlier in the production list, take lower numbers. A user
+            // production already named like "prod3" would still collide.
+            String name = "prod" + grammar.Productions.Count;
+            prod.Name = name;
             grammar.Productions.Add(prod);
             return name;
         }
@@ -290,8 +290,9 @@ namespace SableEbnfConverter
             }
         }
 
-        private static String findOrMakeBasicToken(String literal, SGrammar grammar)
+        private static String findOrMakeBasicToken(elralor.node.TTerminal terminal, SGrammar grammar)
         {
+            String literal = terminal.Text;
             // This assumes the literal is closed by a matching quote, e.g. "'if'" gives "if". A
             // one-character literal such as "'" would throw, because the length would be negative.
             if (literal.StartsWith("\"") || literal.StartsWith("'"))
@@ -300,14 +301,23 @@ namespace SableEbnfConverter
             }
             String tokenName;
             // TokenIndex is keyed by the unquoted text, so repeated literals reuse one token. The
-            // literal text itself becomes the token name.
+            // literal text itself becomes the token name, numbered while a token, a production
+            // (mapped or still to come in the file) or the string or integer token has it.
             if (grammar.TokenIndex.ContainsKey(literal))
             {
                 tokenName = grammar.TokenIndex[literal];
             }
             else
             {
+                elralor.node.Node root = terminal;
+                while (!(root is elralor.node.AGrammar)) root = root.Parent();
+                var declared = ((elralor.node.AGrammar)root).GetProduction().OfType<elralor.node.AProduction>().Select(x => x.GetIdentifier().Text);
                 tokenName = literal;
+                for (int i = 2; grammar.Tokens.Any(x => x.Name == tokenName) || grammar.Productions.OfType<SProd>().Any(x => x.Name == tokenName)
+                    || declared.Contains(tokenName) || tokenName == T_STRING || tokenName == T_INTEGER; i++)
+                {
+                    tokenName = literal + i;
+                }
                 SToken tok = new SToken(grammar);
                 tok.Name = tokenName;
                 tok.AddElementInNewAlt(new SEmbeddedLiteral() { Value = literal });

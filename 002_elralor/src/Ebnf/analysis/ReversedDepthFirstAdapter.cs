@@ -152,7 +152,7 @@ namespace Ebnf.analysis {
 
     public override void CaseAOtherAlternative(AOtherAlternative node) {
       this.InAOtherAlternative(node);
-      // The pipe comes before the right-hand side in the source, so it is visited after it here.
+      // The pipe follows the right-hand side in the source ("b |"), so it is visited first here.
       if(node.GetPipe() != null) {
         node.GetPipe().Apply(this);
       }
@@ -191,8 +191,8 @@ namespace Ebnf.analysis {
 
     public override void CaseARhs(ARhs node) {
       this.InARhs(node);
-      // The leading atom is visited last, after all the concatenations that follow it in the
-      // source.
+      // The trailing atom is visited first, then the concatenations ("atom ,") before it in the
+      // source, from last to first.
       if(node.GetRhsAtom() != null) {
         node.GetRhsAtom().Apply(this);
       }

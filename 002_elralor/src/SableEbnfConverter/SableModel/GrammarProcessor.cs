@@ -40,9 +40,12 @@ namespace SableEbnfConverter.SableModel
             // Targets are resolved before any name changes, so shared names cannot mislead them.
             var targets = FindReferences(grammar).Select(x => new { reference = x, target = x.FindTarget() }).ToList();
             var indexedTokens = grammar.TokenIndex.ToDictionary(x => x.Key, x => grammar.Tokens.FirstOrDefault(t => t.Name == x.Value));
-            renameAll(grammar.Helpers);
-            renameAll(grammar.Tokens);
-            renameAll(grammar.Productions.OfType<SProd>());
+            // Tokens and productions share the names SableCC resolves a reference by, so one set
+            // keeps "Block" and "block" apart; helpers have their own.
+            var tokenAndProductionNames = new HashSet<string>();
+            renameAll(grammar.Helpers, new HashSet<string>());
+            renameAll(grammar.Tokens, tokenAndProductionNames);
+            renameAll(grammar.Productions.OfType<SProd>(), tokenAndProductionNames);
             foreach (var t in targets.Where(x => x.target != null))
             {
                 t.reference.ReferenceName = t.target.Name;
@@ -115,9 +118,8 @@ namespace SableEbnfConverter.SableModel
                 .Concat(grammar.IgnoredTokens);
         }
 
-        private static void renameAll(IEnumerable<SNamedGrammarElement> elements)
+        private static void renameAll(IEnumerable<SNamedGrammarElement> elements, HashSet<string> names)
         {
-            var names = new HashSet<string>();
             foreach (SNamedGrammarElement e in elements)
             {
                 e.Name = uniqueName(toSableIdentifier(e.Name), names);

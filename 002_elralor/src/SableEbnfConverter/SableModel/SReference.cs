@@ -167,7 +167,8 @@ namespace SableEbnfConverter.SableModel
 		}
 
         /// <summary>
-        /// Only an unresolved name is reported; the result never carries child results.
+        /// An unresolved name is reported, or else a stored external error; the result never
+        /// carries child results.
         /// </summary>
         public override ValidateResult Validate()
         {
@@ -179,6 +180,12 @@ namespace SableEbnfConverter.SableModel
             {
                 vr.Level = ValidationLevel.Error;
                 vr.Message = "Element named " + ReferenceName + " could not be found in search scope.";
+            }
+
+            if (_externalErrorMessage != null && vr.Level <= ValidationLevel.Warning)
+            {
+                vr.Message = _externalErrorMessage;
+                vr.RaiseLevel(ValidationLevel.ExternalError);
             }
             
 			// The result is stored before Validated fires so handlers reading LastValidationResult

@@ -77,12 +77,17 @@ namespace SableEbnfConverter.SableModel
 		}
 		
 		/// <summary>
-		/// A single character is always reported as valid; validating only records the result and
-		/// raises Validated.
+		/// A single character is always valid, so only a stored external error is reported;
+		/// validating records the result and raises Validated.
 		/// </summary>
 		public override ValidateResult Validate()
 		{
 			ValidateResult vr = new ValidateResult(this);
+			if (_externalErrorMessage != null)
+			{
+				vr.Message = _externalErrorMessage;
+				vr.RaiseLevel(ValidationLevel.ExternalError);
+			}
 			_lastValidateResult = vr;
 			if(er != null)
 			{

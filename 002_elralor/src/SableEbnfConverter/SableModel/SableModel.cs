@@ -394,13 +394,8 @@ namespace SableEbnfConverter.SableModel
         {
             ValidateResult result = new ValidateResult(this);
 
-            if (Validated != null)
-            {
-                Validated(this, new EventArgs());
-            }
-
             // A fresh result is used, so an external error is the only thing that can raise a
-            // comment's level. Validated fires before the result is stored in _lastValidateResult.
+            // comment's level. The result is stored before Validated fires.
             if (_externalErrorMessage != null && result.Level <= ValidationLevel.Warning)
             {
                 result.Message = _externalErrorMessage;
@@ -408,6 +403,11 @@ namespace SableEbnfConverter.SableModel
             }
 
             _lastValidateResult = result;
+            if (Validated != null)
+            {
+                Validated(this, new EventArgs());
+            }
+            OnPropertyChanged("LastValidationResult");
 
             return result;
         }
@@ -460,17 +460,17 @@ namespace SableEbnfConverter.SableModel
 
         public override string ToString()
         {
-            // Swapping goes through the property setters. Printing a reversed range therefore
-            // reorders StartChar and EndChar in place and raises PropertyChanged for both. Any
-            // Validate after that no longer reports the range as back-to-front.
-            if (this.StartChar > this.EndChar)
+            // A reversed range is printed in order, but the model keeps it as it is, so Validate
+            // still reports it as back-to-front.
+            char startChar = this.StartChar, endChar = this.EndChar;
+            if (startChar > endChar)
             {
-                char tmpCharForSwap = this.StartChar;
-                this.StartChar = this.EndChar;
-                this.EndChar = tmpCharForSwap;
+                char tmpCharForSwap = startChar;
+                startChar = endChar;
+                endChar = tmpCharForSwap;
             }
-            string str = "[" + Utility.CharToSableChar(this.StartChar) + " .. "
-                + Utility.CharToSableChar(this.EndChar) + "]";
+            string str = "[" + Utility.CharToSableChar(startChar) + " .. "
+                + Utility.CharToSableChar(endChar) + "]";
             if (this.Child != null)
             {
                 // Wraps the range together with its child in an outer bracket pair, for example
@@ -495,6 +495,12 @@ namespace SableEbnfConverter.SableModel
             if (this.Child != null)
             {
                 result.AddChild(this.Child.Validate());
+            }
+
+            if (_externalErrorMessage != null && result.Level <= ValidationLevel.Warning)
+            {
+                result.Message = _externalErrorMessage;
+                result.RaiseLevel(ValidationLevel.ExternalError);
             }
 
             _lastValidateResult = result;
@@ -742,9 +748,14 @@ namespace SableEbnfConverter.SableModel
 
         public override ValidateResult Validate()
         {
-            // Always returns a warning, because an extended token has no mapping. External errors
-            // are never applied here.
+            // Always at least a warning, because an extended token has no mapping.
             ValidateResult result = new ValidateResult(this, ValidationLevel.Warning, "Extended token cannot be mapped to SableCC model.");
+
+            if (_externalErrorMessage != null && result.Level <= ValidationLevel.Warning)
+            {
+                result.Message = _externalErrorMessage;
+                result.RaiseLevel(ValidationLevel.ExternalError);
+            }
 
             _lastValidateResult = result;
             if (Validated != null)

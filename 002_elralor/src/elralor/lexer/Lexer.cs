@@ -635,6 +635,10 @@ namespace elralor.lexer
                 this.eof = false;
                 input.Unread(text[i]);
             }
+
+            // The flag is set again as it stood after the last accepted character, so a line feed
+            // read past a carriage return token does not count a second line when scanned again.
+            this.cr = text[acceptLength - 1] == '\r';
         }
 
         /// <summary>
