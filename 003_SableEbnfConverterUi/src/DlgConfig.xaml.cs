@@ -53,10 +53,10 @@ namespace SableEbnfConverterUi
         {
             SableCCAdapter.SableAdapterConfig config = SableCCAdapter.SableAdapterConfig.GetInstance();
 
-            // Whatever is in the boxes is stored as typed, so an untouched "<Please specify>"
-            // prompt becomes the stored path.
-            config.JavaBinPath = txtJavaBin.Text;
-            config.SableBinPath = txtSableBin.Text;
+            // The boxes are stored as typed, but an untouched "<Please specify>" prompt stores
+            // nothing, since the setters ignore null.
+            config.JavaBinPath = txtJavaBin.Text == "<Please specify>" ? null : txtJavaBin.Text;
+            config.SableBinPath = txtSableBin.Text == "<Please specify>" ? null : txtSableBin.Text;
             config.SableCommandLine = txtSableCommand.Text;
 
             // Setting DialogResult closes the dialog and makes ShowDialog return true to the

@@ -49,9 +49,9 @@ namespace SableEbnfConverterUi
 
                 xElement = this.locateOwner(xResult);
                 xItem.TargetElem = xElement;
-                // locateOwner returns null when no element's tree holds the result, and reading
-                // Name here then throws.
-                xItem.TargetName = xElement.Name;
+                // locateOwner returns null when no element's tree holds the result, such as a
+                // grammar-level error; the item then has no name and opens nothing.
+                xItem.TargetName = xElement != null ? xElement.Name : null;
 
                 _listItems.Add(xItem);
             }

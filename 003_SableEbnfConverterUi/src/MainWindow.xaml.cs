@@ -473,13 +473,14 @@ namespace SableEbnfConverterUi
                             // A plain save is used only when the current path ends in .esab. Any
                             // other current file goes through Save As, so a foreign format is
                             // never overwritten silently.
+                            // A cancelled or failed save keeps the window open.
                             if (_curFilePath != null && Path.GetExtension(_curFilePath) == STD_EXT)
                             {
-                                save(_curFilePath);
+                                e.Cancel = !save(_curFilePath);
                             }
                             else
                             {
-                                saveAs();
+                                e.Cancel = !saveAs();
                             }
                             break;
                     }
@@ -503,6 +504,9 @@ namespace SableEbnfConverterUi
                 {
                     _grammar.IgnoreToken(target);
                 }
+                // Validating updates the counts, and selecting the token again its button caption.
+                _grammar.Validate();
+                setSelectedItem(_selectedItem);
             }
             else { throw new Exception("Bug!"); }
         }
@@ -606,9 +610,9 @@ namespace SableEbnfConverterUi
                 System.Windows.MessageBox.Show("Warning: This operation will permanently delete " + _selectedItem.ElemName + ".\r\nDo you wish to proceed?",
                 "Are you sure?", MessageBoxButton.YesNo, MessageBoxImage.Warning) == MessageBoxResult.Yes)
             {
-                // Delete and ignore do not call refreshUI, so after a delete the selection still
-                // refers to the removed element until the user selects another item.
+                // refreshUI clears the selection, which still refers to the removed element.
                 _grammar.RemoveElement(_selectedItem.TargetElement);
+                refreshUI();
             }
         }
         
@@ -805,7 +809,7 @@ namespace SableEbnfConverterUi
             }
         }
 
-        void saveAs()
+        bool saveAs()
         {
             if (_grammar != null)
             {
@@ -816,18 +820,19 @@ namespace SableEbnfConverterUi
                 saveDlg.FileName = _curFile;
                 if (saveDlg.ShowDialog(this) == true)
                 {
-                    save(saveDlg.FileName);
+                    return save(saveDlg.FileName);
                 }
             }
+            return false;
         }
 
-        private void save(string path)
+        private bool save(string path)
         {
             try
             {
-                // Only IOException is caught, so other exceptions, such as
-                // UnauthorizedAccessException when the path is denied, propagate to the caller.
-                // The path and the menu state change only after the write has succeeded.
+                // A denied path gives UnauthorizedAccessException, which is reported as an
+                // IOException is. The path and the menu state change only after the write has
+                // succeeded.
                 File.WriteAllText(path, _grammar.ToString());
                 _curFilePath = path;
                 menSave.IsEnabled = false;
@@ -839,10 +844,12 @@ namespace SableEbnfConverterUi
                     menSave.IsEnabled = true;
                     menExportGen.IsEnabled = true;
                 }
+                return true;
             }
-            catch (IOException ex)
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
                 MessageBox.Show("Unable to save grammar:\r\n" + ex.Message, "Unable to Save", MessageBoxButton.OK, MessageBoxImage.Hand);
+                return false;
             }
         }
         #endregion

@@ -62,8 +62,8 @@ namespace SableEbnfConverterUi.SableModelControls
         }
 
         /// <summary>
-        /// Rebuilds the whole list from the grammar. Matching here is case-sensitive, unlike the
-        /// narrowing done in filterList.
+        /// Rebuilds the whole list from the grammar. Matching here ignores case, as the narrowing
+        /// done in filterList does.
         /// </summary>
         void buildNewList()
         {
@@ -72,13 +72,13 @@ namespace SableEbnfConverterUi.SableModelControls
             // Reset so that the next filterList call narrows from this fresh list instead of
             // comparing against a stale prefix.
             lastFilterString = null;
-            string filter = txtSearchTerm.Text;
+            string filter = txtSearchTerm.Text != null ? txtSearchTerm.Text.ToLower() : null;
 
             if ( _helpers )
             {
                 foreach ( SHelper helper in _grammar.Helpers )
                 {
-                    if ( filter == null || helper.Name.Contains( filter ) )
+                    if ( filter == null || helper.Name.ToLower().Contains( filter ) )
                         matches.Add( new ReferenceListItem( helper ) );
                 }
             }
@@ -87,7 +87,7 @@ namespace SableEbnfConverterUi.SableModelControls
             {
                 foreach ( SToken token in _grammar.Tokens )
                 {
-                    if ( filter == null || token.Name.Contains( filter ) )
+                    if ( filter == null || token.Name.ToLower().Contains( filter ) )
                         matches.Add( new ReferenceListItem( token ) );
                 }
             }
@@ -98,7 +98,7 @@ namespace SableEbnfConverterUi.SableModelControls
                 // is skipped.
                 foreach ( SProd prod in  _grammar.Productions.Where( x => x is SProd ) )
                 {
-                    if ( filter == null || prod.Name.Contains( filter ) )
+                    if ( filter == null || prod.Name.ToLower().Contains( filter ) )
                         matches.Add( new ReferenceListItem( prod ) );
                 }
             }
@@ -125,10 +125,10 @@ namespace SableEbnfConverterUi.SableModelControls
             // When the new text extends the previous filter, every remaining match still contains
             // the old text, so removing non-matches is enough. Any other edit, such as a deletion,
             // needs a full rebuild. Example: "ab" to "abc" narrows, "abc" to "ab" rebuilds.
-            if ( lastFilterString == null || newFilter.StartsWith( lastFilterString ) )
+            if ( lastFilterString == null || newFilter.ToLower().StartsWith( lastFilterString ) )
             {
-                // Lower-cased before being stored, so the next StartsWith test compares the raw
-                // text against a lower-cased prefix.
+                // Lower-cased before being stored, so the next StartsWith test compares the
+                // lower-cased text against a lower-cased prefix.
                 newFilter = newFilter.ToLower();
                 lastFilterString = newFilter;
                 // Walks backwards so that RemoveAt does not shift entries that have not been

@@ -37,6 +37,7 @@ namespace SableEbnfConverterUi.SableModelControls
         {
             panAddChild.Visibility = Visibility.Hidden;
             panEditChild.Visibility = Visibility.Hidden;
+            _childControl = null;
 
             _target = this.DataContext as SHelperElement;
             if ( _target != null )

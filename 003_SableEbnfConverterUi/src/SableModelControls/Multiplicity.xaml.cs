@@ -28,11 +28,13 @@ namespace SableEbnfConverterUi.SableModelControls
         }
 
         /// <summary>
-        /// Runs from both the constructor and DataContextChanged. The handler is never detached
-        /// from a previous target, so an earlier target's changes still call updateHeader.
+        /// Runs from both the constructor and DataContextChanged. The handler is detached from a
+        /// previous target first, so only the current target's changes call updateHeader.
         /// </summary>
         void initialise()
         {
+            if ( _target != null )
+                _target.PropertyChanged -= _target_PropertyChanged;
             _target = this.DataContext as SElement;
 
             if ( _target != null )

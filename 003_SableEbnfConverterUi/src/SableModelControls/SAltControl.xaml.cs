@@ -185,9 +185,13 @@ namespace SableEbnfConverterUi.SableModelControls
         {
             ISableControl sc = sender as ISableControl;
 
-            // The element leaves both the model list and the panel. The sender must be a child
-            // control whose Target is an SElement.
+            // The element leaves both the model list and the panel, with the comma before it, or
+            // the one after it for the first. The sender must be a child control whose Target is
+            // an SElement.
             this._target.Elements.Remove((SElement)sc.Target);
+            int index = this.stkElements.Children.IndexOf((UIElement)sc);
+            if (index > 0) this.stkElements.Children.RemoveAt(index - 1);
+            else if (this.stkElements.Children.Count > 1) this.stkElements.Children.RemoveAt(1);
             this.stkElements.Children.Remove((UIElement)sc);
         }
 
@@ -200,6 +204,10 @@ namespace SableEbnfConverterUi.SableModelControls
             this._target.Elements.Add(reference);
             SReferenceControl newReference = new SReferenceControl(reference);
             newReference.ElementDeleted += new EventHandler(elementDeletionHandler);
+            if (this.stkElements.Children.Count > 0)
+            {
+                this.stkElements.Children.Add(new Label() { Content = ",", VerticalAlignment = System.Windows.VerticalAlignment.Center });
+            }
             this.stkElements.Children.Add(newReference);
             newReference.Activate();
         }
@@ -210,6 +218,10 @@ namespace SableEbnfConverterUi.SableModelControls
             this._target.Elements.Add(literal);
             SEmbeddedLiteralControl newLiteral = new SEmbeddedLiteralControl(literal);
             newLiteral.ElementDeleted += new EventHandler(elementDeletionHandler);
+            if (this.stkElements.Children.Count > 0)
+            {
+                this.stkElements.Children.Add(new Label() { Content = ",", VerticalAlignment = System.Windows.VerticalAlignment.Center });
+            }
             this.stkElements.Children.Add(newLiteral);
             // Opens the new literal straight into edit mode with its text selected.
             newLiteral.Activate();
@@ -221,6 +233,10 @@ namespace SableEbnfConverterUi.SableModelControls
             this._target.Elements.Add(character);
             SSingleSpecialCharacterControl newCharacter = new SSingleSpecialCharacterControl(character);
             newCharacter.ElementDeleted += new EventHandler(elementDeletionHandler);
+            if (this.stkElements.Children.Count > 0)
+            {
+                this.stkElements.Children.Add(new Label() { Content = ",", VerticalAlignment = System.Windows.VerticalAlignment.Center });
+            }
             this.stkElements.Children.Add(newCharacter);
             newCharacter.Activate();
         }

@@ -57,11 +57,12 @@ namespace SableEbnfConverterUi.SableModelControls {
 		void menNewLiteral_Click( object sender, RoutedEventArgs e ) {
 			SHelperLiteral newLiteral = new SHelperLiteral( this._target.OwningGrammar );
 			_target.Elements.Add( newLiteral );
-			// The pipe is added even when the helper had no elements, so a first new element
-			// follows a leading "|".
-			Label pipe = new Label();
-			pipe.Content = "|";
-			stkElements.Children.Add( pipe );
+			// A "|" goes before the new element only when others are shown.
+			if( stkElements.Children.Count > 0 ) {
+				Label pipe = new Label();
+				pipe.Content = "|";
+				stkElements.Children.Add( pipe );
+			}
 			SHelperLiteralControl literalControl = new SHelperLiteralControl( newLiteral );
 			stkElements.Children.Add( literalControl );
 			literalControl.ElementDeleted += new EventHandler( elementDeletionHandler );
@@ -72,9 +73,11 @@ namespace SableEbnfConverterUi.SableModelControls {
 		void menNewRange_Click( object sender, RoutedEventArgs e ) {
 			SCharacterRange newRange = new SCharacterRange( _target.OwningGrammar );
 			_target.Elements.Add( newRange );
-			Label pipe=new Label();
-			pipe.Content="|";
-			stkElements.Children.Add(pipe);
+			if( stkElements.Children.Count > 0 ) {
+				Label pipe=new Label();
+				pipe.Content="|";
+				stkElements.Children.Add(pipe);
+			}
 			SCharacterRangeControl rangeControl = new SCharacterRangeControl( newRange );
 			stkElements.Children.Add( rangeControl );
 			rangeControl.ElementDeleted += new EventHandler( elementDeletionHandler );
@@ -83,8 +86,11 @@ namespace SableEbnfConverterUi.SableModelControls {
 		}
 		private void elementDeletionHandler( object sender, EventArgs e ) {
 			ISableControl c = sender as ISableControl;
-			// Only the element control is removed; its neighbouring "|" label stays in the panel.
+			// The "|" label before the element goes with it, or the one after it for the first.
 			_target.Elements.Remove( (SHelperElement)c.Target );
+			int index = stkElements.Children.IndexOf( (UIElement)c );
+			if( index > 0 ) stkElements.Children.RemoveAt( index - 1 );
+			else if( stkElements.Children.Count > 1 ) stkElements.Children.RemoveAt( 1 );
 			stkElements.Children.Remove( (UIElement)c );
 		}
 
@@ -93,9 +99,11 @@ namespace SableEbnfConverterUi.SableModelControls {
 			// helper's OwningGrammar.
 			SHelperReference newReference = new SHelperReference( _context );
 			_target.Elements.Add( newReference );
-			Label pipe = new Label();
-			pipe.Content = "|";
-			stkElements.Children.Add( pipe );
+			if( stkElements.Children.Count > 0 ) {
+				Label pipe = new Label();
+				pipe.Content = "|";
+				stkElements.Children.Add( pipe );
+			}
 			SHelperReferenceControl refControl = new SHelperReferenceControl( newReference );
 			stkElements.Children.Add( refControl );
 			refControl.ElementDeleted += new EventHandler( elementDeletionHandler );

@@ -35,8 +35,11 @@ namespace SableEbnfConverterUi.SableModelControls {
 		}
 		private void alternativeDeletionHandler(object sender, EventArgs e) { 
 		ISableControl c=sender as ISableControl;
-			// The "|" label next to the deleted alternative stays in the panel.
+			// The "|" label before the alternative goes with it, or the one after it for the first.
 			_target.Alts.Remove((SAlt)c.Target);
+			int index=stkElements.Children.IndexOf((UIElement)c);
+			if(index>0) stkElements.Children.RemoveAt(index-1);
+			else if(stkElements.Children.Count>1) stkElements.Children.RemoveAt(1);
 			stkElements.Children.Remove((UIElement)c);
 		}
 
@@ -44,10 +47,15 @@ namespace SableEbnfConverterUi.SableModelControls {
 			SAlt newAlt=new SAlt();
 			newAlt.Mode = ElementMode.Token;
 			_target.Alts.Add(newAlt);
-			// No "|" label is added before a newly added alternative.
 			addAlt(newAlt);
 		}
 		private void addAlt(SAlt newAlt) {
+			// A "|" label goes before the new alternative when others are shown.
+			if(stkElements.Children.Count>0) {
+				Label pipe=new Label();
+				pipe.Content="|";
+				stkElements.Children.Add(pipe);
+			}
 			SAltControl ac=new SAltControl(newAlt,_grammar);
 			stkElements.Children.Add(ac);
 			ac.ElementDeleted+=new EventHandler(alternativeDeletionHandler);
