@@ -59,6 +59,9 @@ namespace SableEbnfConverter.Tests.Mappers
             Assert.Equal(EMappingExceptionCategory.NoSensibleTransformation, marked.Category);
             Assert.Equal("Marked expressions are not currently supported.", marked.Message);
             Assert.IsAssignableFrom<System.ApplicationException>(marked);
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "a:\n        EPSILON\n");
+            Assert.Throws<MappingException>(() => new ElraLorSableMapper().MapGrammar(path));
         }
 
         [Fact]

@@ -202,7 +202,8 @@ namespace SableEbnfConverter
             }
             else
             {
-                throw new Exception("Unexpected RHS type " + exp.GetType().Name);
+                // An epsilon expression ends here, as an error the editor shows.
+                throw new MappingException(EMappingExceptionCategory.NoSensibleTransformation, "Unexpected RHS type " + exp.GetType().Name);
             }
 
             return rtn;
