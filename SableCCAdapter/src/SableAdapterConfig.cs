@@ -188,8 +188,7 @@ namespace SableCCAdapter
                 return exeDir;
             }
             // The fallback folder is not created here, so a save can fail if it does not exist.
-            var appdataDir = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).appendSeparator();
-            return appdataDir;
+            return Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).appendSeparator();
         }
 
         private static bool testWritability(string filepath)

@@ -98,8 +98,7 @@ namespace SableCCAdapter
                     "have been configured before attempting to run SableCC.");
             }
 
-            ThreadStart start = new ThreadStart(run);
-            monitorThread = new Thread(start);
+            monitorThread = new Thread(run);
             // Work starts inside the constructor, so a handler subscribed after it returns can
             // miss Finished.
             monitorThread.Start();
