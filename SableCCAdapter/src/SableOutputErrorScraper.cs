@@ -77,7 +77,7 @@ namespace SableCCAdapter
                         currentError = new SableGrammarError(SableGrammarError.ErrorType.ShiftReduce);
                     }
                     // For example, "ExprList" becomes "expr_list".
-                    currentError.AffectedElementName = composeUnderscoreSeparated(splitPascalorCamelCase(elementName));
+                    currentError.AffectedElementName = composeUnderscoreSeparated(splitPascalOrCamelCase(elementName));
                     currentError.AffectedElementType = elementType;
                 }
 
@@ -117,12 +117,12 @@ namespace SableCCAdapter
         }
 
         /// <summary>
-        /// A private helper method that splits Pascal-Avd-Camel-Case strings and splits recognizable words (all lower case)
+        /// A private helper method that splits Pascal-And-Camel-Case strings and splits recognizable words (all lower case)
         /// to a collection of strings
         /// </summary>
-        /// <param name="input">The input Pascal-Avd-Camel-Case string</param>
+        /// <param name="input">The input Pascal-And-Camel-Case string</param>
         /// <returns>An enumerable collection of strings of separate words in the input string</returns>
-        private static IEnumerable<string> splitPascalorCamelCase(string input)
+        private static IEnumerable<string> splitPascalOrCamelCase(string input)
         {
             var outputList = new List<string>();
             var currentWord = "";
