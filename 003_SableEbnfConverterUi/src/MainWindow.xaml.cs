@@ -395,7 +395,7 @@ namespace SableEbnfConverterUi
             else if (_selectedItem.TargetElement is SHelper)
             {
                 SHelper item = (SHelper)_selectedItem.TargetElement;
-                _grammar.ConverHelperToToken(item);
+                _grammar.ConvertHelperToToken(item);
                 refreshUI();
             }
             else

@@ -86,7 +86,7 @@ namespace SableEbnfConverter.Tests.SableModel
             Assert.StartsWith("Helpers\r\n\tminu = '-';\r\n\r\nTokens\r\n", _grammar.ToString());
             Assert.Equal(ValidationLevel.Valid, helper.ValidateAsToken().Level);
 
-            _grammar.ConverHelperToToken(helper);
+            _grammar.ConvertHelperToToken(helper);
 
             Assert.Empty(_grammar.Helpers);
             var token = _grammar.Tokens.Last();

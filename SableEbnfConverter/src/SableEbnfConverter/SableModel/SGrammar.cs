@@ -118,7 +118,7 @@ namespace SableEbnfConverter.SableModel
             replaceElement(token, token.ConvertToHelper());
         }
 
-        public void ConverHelperToToken(SHelper helper)
+        public void ConvertHelperToToken(SHelper helper)
         {
             replaceElement(helper, helper.ConvertToToken());
         }
