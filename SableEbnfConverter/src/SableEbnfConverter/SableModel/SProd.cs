@@ -11,21 +11,21 @@ namespace SableEbnfConverter.SableModel
     /// </summary>
     public class SProd : SNamedGrammarElement
     {
-        private EventHandler ep;
+        private EventHandler _validated;
         public override event EventHandler Validated
         {
             add
             {
-                // Lock-free add: if another thread changes ep between the read and
+                // Lock-free add: if another thread changes _validated between the read and
                 // CompareExchange, the exchange fails and the loop retries with the newer value,
                 // so no handler is lost.
                 EventHandler original;
-                EventHandler currentValue = ep;
+                EventHandler currentValue = _validated;
                 do
                 {
                     original = currentValue;
                     EventHandler newValue = (EventHandler)Delegate.Combine(original, value);
-                    currentValue = System.Threading.Interlocked.CompareExchange(ref ep, newValue, original);
+                    currentValue = System.Threading.Interlocked.CompareExchange(ref _validated, newValue, original);
                 }
                 while (currentValue != original);
             }
@@ -34,12 +34,12 @@ namespace SableEbnfConverter.SableModel
                 // Same compare-and-retry loop as add, so a concurrent add or remove is never
                 // overwritten.
                 EventHandler original;
-                EventHandler currentValue = ep;
+                EventHandler currentValue = _validated;
                 do
                 {
                     original = currentValue;
                     EventHandler newValue = (EventHandler)Delegate.Remove(original, value);
-                    currentValue = System.Threading.Interlocked.CompareExchange(ref ep, newValue, original);
+                    currentValue = System.Threading.Interlocked.CompareExchange(ref _validated, newValue, original);
                 }
                 while (currentValue != original);
             }
@@ -137,9 +137,9 @@ namespace SableEbnfConverter.SableModel
             // The result is stored before the event is raised and the change is notified, so
             // handlers read the new result.
             _lastValidateResult = ret;
-            if (ep != null)
+            if (_validated != null)
             {
-                ep(this, new EventArgs());
+                _validated(this, new EventArgs());
             }
             OnPropertyChanged("LastValidationResult");
             

@@ -14,7 +14,7 @@ namespace SableEbnfConverter.SableModel
         /// Backing delegate for Validated; the accessors below update it lock-free so concurrent
         /// subscribe and unsubscribe calls are not lost.
         /// </summary>
-        private EventHandler eq;
+        private EventHandler _validated;
         public override event EventHandler Validated
         {
             add
@@ -24,13 +24,13 @@ namespace SableEbnfConverter.SableModel
                 // between the read and the write.
                 do
                 {
-                    previousHandlers = this.eq;
+                    previousHandlers = this._validated;
                     EventHandler combinedHandlers = (EventHandler)Delegate.Combine(previousHandlers, value);
 
                     //Try to write the lot. If the list we're overwriting has changed
                     //since we read it, then try again.
                     attemptedToWriteHandlers = System.Threading.Interlocked.CompareExchange(
-                        ref this.eq, combinedHandlers, previousHandlers);
+                        ref this._validated, combinedHandlers, previousHandlers);
                 }
                 while (attemptedToWriteHandlers != previousHandlers);
             }
@@ -39,13 +39,13 @@ namespace SableEbnfConverter.SableModel
                 EventHandler previousHandlers, attemptedToWriteHandlers;
                 do
                 {
-                    previousHandlers = this.eq;
+                    previousHandlers = this._validated;
                     EventHandler combinedHandlers = (EventHandler)Delegate.Remove(previousHandlers, value);
 
                     //Try to write the lot. If the list we're overwriting has changed
                     //since we read it, then try again.
                     attemptedToWriteHandlers = System.Threading.Interlocked.CompareExchange(
-                        ref this.eq, combinedHandlers, previousHandlers);
+                        ref this._validated, combinedHandlers, previousHandlers);
                 }
                 while (attemptedToWriteHandlers != previousHandlers);
             }
@@ -191,9 +191,9 @@ namespace SableEbnfConverter.SableModel
 			// The result is stored before Validated fires so handlers reading LastValidationResult
 			// see the new value.
 			_lastValidateResult = vr;
-			if(eq != null)
+			if(_validated != null)
 			{
-				eq(this, new EventArgs());
+				_validated(this, new EventArgs());
 			}
 			OnPropertyChanged("LastValidationResult");
             return vr;

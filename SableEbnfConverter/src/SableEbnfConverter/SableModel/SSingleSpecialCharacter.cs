@@ -12,7 +12,7 @@ namespace SableEbnfConverter.SableModel
         /// <summary>
         /// Same lock-free handler list as the other elements.
         /// </summary>
-        private EventHandler er;
+        private EventHandler _validated;
         public override event EventHandler Validated
         {
             add
@@ -20,13 +20,13 @@ namespace SableEbnfConverter.SableModel
                 EventHandler previousHandlers, attemptedToWriteHandlers;
                 do
                 {
-                    previousHandlers = this.er;
+                    previousHandlers = this._validated;
                     EventHandler combinedHandlers = (EventHandler)Delegate.Combine(previousHandlers, value);
 
                     //Try to write the lot. If the list we're overwriting has changed
                     //since we read it, then try again.
                     attemptedToWriteHandlers = System.Threading.Interlocked.CompareExchange(
-                        ref this.er, combinedHandlers, previousHandlers);
+                        ref this._validated, combinedHandlers, previousHandlers);
                 }
                 while (attemptedToWriteHandlers != previousHandlers);
             }
@@ -35,13 +35,13 @@ namespace SableEbnfConverter.SableModel
                 EventHandler previousHandlers, attemptedToWriteHandlers;
                 do
                 {
-                    previousHandlers = this.er;
+                    previousHandlers = this._validated;
                     EventHandler combinedHandlers = (EventHandler)Delegate.Remove(previousHandlers, value);
 
                     //Try to write the lot. If the list we're overwriting has changed
                     //since we read it, then try again.
                     attemptedToWriteHandlers = System.Threading.Interlocked.CompareExchange(
-                        ref this.er, combinedHandlers, previousHandlers);
+                        ref this._validated, combinedHandlers, previousHandlers);
                 }
                 while (attemptedToWriteHandlers != previousHandlers);
             }
@@ -89,9 +89,9 @@ namespace SableEbnfConverter.SableModel
 				vr.RaiseLevel(ValidationLevel.ExternalError);
 			}
 			_lastValidateResult = vr;
-			if(er != null)
+			if(_validated != null)
 			{
-				er(this, new EventArgs());
+				_validated(this, new EventArgs());
 			}
 			OnPropertyChanged("LastValidationResult");
 			return vr;

@@ -13,7 +13,7 @@ namespace SableEbnfConverter.SableModel
     {
         #region Events
 
-        private EventHandler es;
+        private EventHandler _validated;
         public override event EventHandler Validated
         {
             add
@@ -21,13 +21,13 @@ namespace SableEbnfConverter.SableModel
                 EventHandler previousHandlers, attemptedToWriteHandlers;
                 do
                 {
-                    previousHandlers = this.es;
+                    previousHandlers = this._validated;
                     EventHandler combinedHandlers = (EventHandler)Delegate.Combine(previousHandlers, value);
 
                     //Try to write the lot. If the list we're overwriting has changed
                     //since we read it, then try again.
                     attemptedToWriteHandlers = System.Threading.Interlocked.CompareExchange(
-                        ref this.es, combinedHandlers, previousHandlers);
+                        ref this._validated, combinedHandlers, previousHandlers);
                 }
                 while (attemptedToWriteHandlers != previousHandlers);
             }
@@ -36,13 +36,13 @@ namespace SableEbnfConverter.SableModel
                 EventHandler previousHandlers, attemptedToWriteHandlers;
                 do
                 {
-                    previousHandlers = this.es;
+                    previousHandlers = this._validated;
                     EventHandler combinedHandlers = (EventHandler)Delegate.Remove(previousHandlers, value);
 
                     //Try to write the lot. If the list we're overwriting has changed
                     //since we read it, then try again.
                     attemptedToWriteHandlers = System.Threading.Interlocked.CompareExchange(
-                        ref this.es, combinedHandlers, previousHandlers);
+                        ref this._validated, combinedHandlers, previousHandlers);
                 }
                 while (attemptedToWriteHandlers != previousHandlers);
             }
@@ -155,9 +155,9 @@ namespace SableEbnfConverter.SableModel
             }
 
 			_lastValidateResult = vr;
-			if(es != null)
+			if(_validated != null)
 			{
-				es(this, new EventArgs());
+				_validated(this, new EventArgs());
 			}
 			OnPropertyChanged("LastValidationResult");
             return vr;
