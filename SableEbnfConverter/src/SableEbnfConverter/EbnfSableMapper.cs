@@ -189,14 +189,14 @@ namespace SableEbnfConverter
                 if (literalText.Length > 2)
                     literalText = literalText.Substring(1, literalText.Length - 2);
 
-                String literalHash;
+                String tokenName;
 
                 // TokenIndex maps literal text to token name. Repeated literals therefore reuse a
                 // single token instead of adding duplicates to Tokens. The index and the token
                 // list must be updated together.
                 if (owner.TokenIndex.ContainsKey(literalText))
                 {
-                    literalHash = owner.TokenIndex[literalText];
+                    tokenName = owner.TokenIndex[literalText];
                 }
                 else
                 {
@@ -207,21 +207,21 @@ namespace SableEbnfConverter
                     while (!(root is Ebnf.node.AGrammar)) root = root.Parent();
                     var declared = ((Ebnf.node.AGrammar)root).GetElement().OfType<Ebnf.node.ARuleElement>()
                         .Select(x => ((Ebnf.node.ALhs)((Ebnf.node.ARule)x.GetRule()).GetLhs()).GetIdentifier().Text);
-                    literalHash = literalText; // no escaping needed
-                    for (int i = 2; owner.Tokens.Any(x => x.Name == literalHash) || owner.Productions.OfType<SableModel.SProd>().Any(x => x.Name == literalHash)
-                        || declared.Contains(literalHash); i++)
+                    tokenName = literalText; // no escaping needed
+                    for (int i = 2; owner.Tokens.Any(x => x.Name == tokenName) || owner.Productions.OfType<SableModel.SProd>().Any(x => x.Name == tokenName)
+                        || declared.Contains(tokenName); i++)
                     {
-                        literalHash = literalText + i;
+                        tokenName = literalText + i;
                     }
                     SableModel.SToken term = new SableModel.SToken(owner);
-                    term.Name = literalHash;
+                    term.Name = tokenName;
                     term.AddElementInNewAlt(new SableEbnfConverter.SableModel.SEmbeddedLiteral() { Value = literalText });
                     owner.Tokens.Add(term);
-                    owner.TokenIndex.Add(literalText, literalHash);
+                    owner.TokenIndex.Add(literalText, tokenName);
                 }
 
                 SableModel.SReference reference2 = new SableModel.SReference(owner);
-                reference2.ReferenceName = literalHash;
+                reference2.ReferenceName = tokenName;
 
                 // This flag handling matches identifiers: "*" becomes ZeroToMany, "+" becomes
                 // OneToMany, and anything else is ignored.
