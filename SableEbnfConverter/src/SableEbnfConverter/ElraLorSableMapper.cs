@@ -16,11 +16,11 @@ namespace SableEbnfConverter
         // Helper names:
         private const String H_PRINTING = "printable_chars";
         /// <summary>
-        /// The suffixes look swapped: "sq" is the helper used between double quotes (it excludes
-        /// '"'), and "dq" is the one used between single quotes (it excludes '\'').
+        /// The names the grammar gets look swapped: "sq" is the helper used between double quotes
+        /// (it excludes '"'), and "dq" is the one used between single quotes (it excludes '\'').
         /// </summary>
-        private const String H_STRING_CHARS_1 = "string_chars_sq";
-        private const String H_STRING_CHARS_2 = "string_chars_dq";
+        private const String H_DOUBLE_QUOTED_CHARS = "string_chars_sq";
+        private const String H_SINGLE_QUOTED_CHARS = "string_chars_dq";
         private const String H_DIGITS = "digits";
 
         // Fake token names:
@@ -187,18 +187,18 @@ namespace SableEbnfConverter
             }
             else if (nontermExp != null)
             {
-                SReference fer = new SReference(owner);
-                fer.ReferenceName = nontermExp.GetIdentifier().Text;
-                rtn = fer;
+                SReference refer = new SReference(owner);
+                refer.ReferenceName = nontermExp.GetIdentifier().Text;
+                rtn = refer;
             }
             else if (groupExp != null)
             {
                 // Make a complete new production to capture the parenthesised/bracketed definition,
                 // then a reference to that production.
                 String prodName = buildGroupProd(groupExp.GetGroupExpression(), owner);
-                SReference fer = new SReference(owner);
-                fer.ReferenceName = prodName;
-                rtn = fer;
+                SReference refer = new SReference(owner);
+                refer.ReferenceName = prodName;
+                rtn = refer;
             }
             else
             {
@@ -347,10 +347,10 @@ namespace SableEbnfConverter
                 grammar.Helpers.Add(printHelp);
             }
 
-            if (!grammar.Helpers.Any(x => x.Name == H_STRING_CHARS_1))
+            if (!grammar.Helpers.Any(x => x.Name == H_DOUBLE_QUOTED_CHARS))
             {
                 SHelper qStringCharsHelp = new SHelper(grammar);
-                qStringCharsHelp.Name = H_STRING_CHARS_1;
+                qStringCharsHelp.Name = H_DOUBLE_QUOTED_CHARS;
                 SHelperReference reference = new SHelperReference(grammar);
                 reference.ReferenceName = H_PRINTING;
                 reference.Child = new SCharacterRange(grammar) { StartChar = '"', EndChar = '"' };
@@ -359,10 +359,10 @@ namespace SableEbnfConverter
                 grammar.Helpers.Add(qStringCharsHelp);
             }
 
-            if (!grammar.Helpers.Any(x => x.Name == H_STRING_CHARS_2))
+            if (!grammar.Helpers.Any(x => x.Name == H_SINGLE_QUOTED_CHARS))
             {
                 SHelper qStringCharsHelp = new SHelper(grammar);
-                qStringCharsHelp.Name = H_STRING_CHARS_2;
+                qStringCharsHelp.Name = H_SINGLE_QUOTED_CHARS;
                 SHelperReference reference = new SHelperReference(grammar);
                 reference.ReferenceName = H_PRINTING;
                 reference.Child = new SCharacterRange(grammar) { StartChar = '\'', EndChar = '\'' };
@@ -379,24 +379,23 @@ namespace SableEbnfConverter
                 grammar.Helpers.Add(qDigitsHelp);
             }
 
-            // The "sqString" alternative is the double-quoted form and "dqString" is the
-            // single-quoted form. Neither one handles escapes.
+            // Neither the double-quoted nor the single-quoted form handles escapes.
             if (!grammar.Tokens.Any(x => x.Name == T_STRING))
             {
                 SToken stok = new SToken(grammar);
                 stok.Name = T_STRING;
 
-                SAlt sqString = new SAlt();
-                stok.Alts.Add(sqString);
-                sqString.Elements.Add(new SEmbeddedLiteral() { Value = "\"" });
-                sqString.Elements.Add(new SReference(grammar) { ReferenceName = H_STRING_CHARS_1, Multiplicity = EMultiplicity.ZeroToMany });
-                sqString.Elements.Add(new SEmbeddedLiteral() { Value = "\"" });
+                SAlt doubleQuotedString = new SAlt();
+                stok.Alts.Add(doubleQuotedString);
+                doubleQuotedString.Elements.Add(new SEmbeddedLiteral() { Value = "\"" });
+                doubleQuotedString.Elements.Add(new SReference(grammar) { ReferenceName = H_DOUBLE_QUOTED_CHARS, Multiplicity = EMultiplicity.ZeroToMany });
+                doubleQuotedString.Elements.Add(new SEmbeddedLiteral() { Value = "\"" });
 
-                SAlt dqString = new SAlt();
-                stok.Alts.Add(dqString);
-                dqString.Elements.Add(new SEmbeddedLiteral() { Value = "'" });
-                dqString.Elements.Add(new SReference(grammar) { ReferenceName = H_STRING_CHARS_2, Multiplicity = EMultiplicity.ZeroToMany });
-                dqString.Elements.Add(new SEmbeddedLiteral() { Value = "'" });
+                SAlt singleQuotedString = new SAlt();
+                stok.Alts.Add(singleQuotedString);
+                singleQuotedString.Elements.Add(new SEmbeddedLiteral() { Value = "'" });
+                singleQuotedString.Elements.Add(new SReference(grammar) { ReferenceName = H_SINGLE_QUOTED_CHARS, Multiplicity = EMultiplicity.ZeroToMany });
+                singleQuotedString.Elements.Add(new SEmbeddedLiteral() { Value = "'" });
 
                 grammar.Tokens.Add(stok);
             }
