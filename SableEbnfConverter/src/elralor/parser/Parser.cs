@@ -66,7 +66,7 @@ namespace elralor.parser {
             // If the search finds nothing, this default is returned. Example: row 13 is
             // {-1,28},{8,25},{13,30},{38,45}. With state 8 exposed, the result is 25; with any
             // unlisted state, it is 28.
-            int ln = gotoTable[index][0][1];
+            int value = gotoTable[index][0][1];
 
             while (first <= last)
             {
@@ -82,12 +82,12 @@ namespace elralor.parser {
                 }
                 else
                 {
-                ln = gotoTable[index][middle][1];
+                value = gotoTable[index][middle][1];
                     break;
                 }
             }
 
-            return ln;
+            return value;
         }
 
         /// <summary>
