@@ -11,7 +11,7 @@ namespace SableEbnfConverterUi
 	/// </summary>
 	public partial class App : Application
 	{
-		public static string[] CommondlLineArgs;
+		public static string[] CommandLineArgs;
 		/// <summary>
 		/// Start as dummy lists, so the statics are non-null before real lists are assigned.
 		/// </summary>
@@ -22,7 +22,7 @@ namespace SableEbnfConverterUi
 
 		private void Application_Startup(object sender, StartupEventArgs e)
 		{
-			App.CommondlLineArgs = e.Args;
+			App.CommandLineArgs = e.Args;
 			// Only the assembly that defines IGrammarMapper is scanned.
 			Assembly me = typeof(IGrammarMapper).Assembly;
 			foreach (Type classType in me.GetTypes())

@@ -420,7 +420,7 @@ namespace SableEbnfConverterUi
         #region UI Commands(Menus, Buttons)
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            if (App.CommondlLineArgs.Contains("/quickrun"))
+            if (App.CommandLineArgs.Contains("/quickrun"))
             {
                 // "/quickrun" loads a fixed local path, and the first argument is then also
                 // treated as a file path. The outer catch swallows any failure to read the
@@ -428,21 +428,21 @@ namespace SableEbnfConverterUi
                 loadGrammar("C:\\Data\\Subversion\\Research\\Grammars\\Javascript\\javascript-sample.esab");
             }
 
-            if (App.CommondlLineArgs.Length > 0)
+            if (App.CommandLineArgs.Length > 0)
             {
                 try
                 {
                     // Grab command-line args
-                    string path = App.CommondlLineArgs[0];
+                    string path = App.CommandLineArgs[0];
                     if (System.IO.File.Exists(path))
                     {
                         try
                         {
-                            loadGrammar(App.CommondlLineArgs[0]);
+                            loadGrammar(App.CommandLineArgs[0]);
                         }
                         catch (Exception)
                         {
-                            MessageBox.Show("Unable to load file " + App.CommondlLineArgs[0] + ". The file extension was not recognised or it did not contain a valid grammar.", "Unalbe to Load", MessageBoxButton.OK, MessageBoxImage.Warning);
+                            MessageBox.Show("Unable to load file " + App.CommandLineArgs[0] + ". The file extension was not recognised or it did not contain a valid grammar.", "Unalbe to Load", MessageBoxButton.OK, MessageBoxImage.Warning);
                         }
                     }
                 }
@@ -458,7 +458,7 @@ namespace SableEbnfConverterUi
             if (!String.IsNullOrEmpty(_curFile))
             {
                 // With "/quickrun" the window closes without asking to save.
-                if (!App.CommondlLineArgs.Contains("/quickrun"))
+                if (!App.CommandLineArgs.Contains("/quickrun"))
                 {
                     MessageBoxResult closing = MessageBox.Show("Would you like to save before exiting?", "Save?", MessageBoxButton.YesNoCancel, MessageBoxImage.Question);
 
