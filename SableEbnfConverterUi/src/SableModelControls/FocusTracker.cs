@@ -38,10 +38,10 @@ namespace SableEbnfConverterUi.SableModelControls
         {
             if ( ContextLostFocus != null )
             {
-                if ( _displatcher == null )
+                if ( _dispatcher == null )
                     ContextLostFocus( this, new EventArgs() );
                 else
-                    _displatcher.BeginInvoke( ContextLostFocus, this, new EventArgs() );
+                    _dispatcher.BeginInvoke( ContextLostFocus, this, new EventArgs() );
             }
         }
 
@@ -78,11 +78,11 @@ namespace SableEbnfConverterUi.SableModelControls
             switchToViewEnableTimer.Start();
         }
 
-        Dispatcher _displatcher;
+        Dispatcher _dispatcher;
 
         public FocusTracker( Dispatcher targetDispatcher ) : this()
         {
-            _displatcher = targetDispatcher;
+            _dispatcher = targetDispatcher;
         }
 
         /// <summary>
