@@ -71,26 +71,23 @@ namespace SableEbnfConverterUi.SableModelControls
 
             if ( _target.Child != null )
             {
-                SHelperLiteral literel = _target.Child as SHelperLiteral;
+                SHelperLiteral literal = _target.Child as SHelperLiteral;
                 SCharacterRange range = _target.Child as SCharacterRange;
                 SHelperReference reference = _target.Child as SHelperReference;
 
-                if ( literel != null )
+                if ( literal != null )
                 {
-                    SHelperLiteralControl hLCtrl = new SHelperLiteralControl( literel );
-                    _childControl = hLCtrl;
+                    _childControl = new SHelperLiteralControl( literal );
                 }
 
                 if ( range != null )
                 {
-                    SCharacterRangeControl CRCtrl = new SCharacterRangeControl( range );
-                    _childControl = CRCtrl;
+                    _childControl = new SCharacterRangeControl( range );
                 }
 
                 if ( reference != null )
                 {
-                    SHelperReferenceControl HRCtrl = new SHelperReferenceControl( reference );
-                    _childControl = HRCtrl;
+                    _childControl = new SHelperReferenceControl( reference );
                 }
 
                 if ( _childControl != null )
