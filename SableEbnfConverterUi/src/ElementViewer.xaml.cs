@@ -38,9 +38,9 @@ namespace SableEbnfConverterUi
         {
             if (_target is SHelper)
             {
-                SHelperControl dialogOutwards =
+                SHelperControl helperControl =
                     new SHelperControl((SHelper)_target, _context);
-                this.AddChild(dialogOutwards);
+                this.AddChild(helperControl);
             }
             else if (_target is SToken)
             {

@@ -27,9 +27,9 @@ namespace SableEbnfConverterUi.SableModelControls {
 					pipe.Content="|";
 					stkElements.Children.Add(pipe);
 				}
-				SAltControl result=new SAltControl(alt,_grammar);
-				result.ElementDeleted+=new EventHandler(alternativeDeletionHandler);
-				stkElements.Children.Add(result);
+				SAltControl altControl=new SAltControl(alt,_grammar);
+				altControl.ElementDeleted+=new EventHandler(alternativeDeletionHandler);
+				stkElements.Children.Add(altControl);
 				first=false;
 			}
 		}
