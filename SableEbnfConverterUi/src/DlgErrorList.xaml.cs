@@ -135,7 +135,7 @@ namespace SableEbnfConverterUi
         /// </summary>
         private bool searchForValidateTarget(object target, ValidateResult searchContext)
         {
-            if ((object)searchContext.For == target)
+            if (searchContext.For == target)
             {
                 return true;
             }

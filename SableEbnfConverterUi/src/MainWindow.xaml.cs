@@ -124,7 +124,7 @@ namespace SableEbnfConverterUi
                 // The three collections are replaced on each load, and the list boxes are rebound
                 // to the new objects so that they show the new grammar.
                 App.HelperCollection = new HelperList(_grammar);
-                App.TokenCollection = new TokenList(_grammar as SGrammar);
+                App.TokenCollection = new TokenList(_grammar);
                 App.ProductionCollection = new ProdList(_grammar);
 
                 Binding bHelpers = new Binding("ElementList");
