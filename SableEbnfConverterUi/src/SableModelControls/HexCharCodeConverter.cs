@@ -48,8 +48,8 @@ namespace SableEbnfConverterUi.SableModelControls
                 if ( int.TryParse( textValue, System.Globalization.NumberStyles.AllowHexSpecifier, NumberFormatInfo.CurrentInfo, out numValue ) )
                 {
                     // Keeps the value within the char range 0 to FFFF, so the cast cannot wrap.
-                    if ( numValue < 0 || numValue > 65535 )
-                        throw new ApplicationException( "Character number is out of allowable range. Must be between 0 and " + 65535.ToString( "X" ) );
+                    if ( numValue < 0 || numValue > Char.MaxValue )
+                        throw new ApplicationException( "Character number is out of allowable range. Must be between 0 and " + ((int)Char.MaxValue).ToString( "X" ) );
                     else
                         return (Char)numValue;
                 }

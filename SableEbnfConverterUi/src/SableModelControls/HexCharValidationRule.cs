@@ -20,8 +20,8 @@ namespace SableEbnfConverterUi.SableModelControls
                 int uVal;
                 if ( int.TryParse( hexValue, System.Globalization.NumberStyles.AllowHexSpecifier, cultureInfo, out uVal ) )
                 {
-                    if ( uVal < 0 || uVal > 65535 )
-                        return new ValidationResult( false, "Character number is out of allowable range. Must be between 0 and " + 65535.ToString( "X" ) );
+                    if ( uVal < 0 || uVal > Char.MaxValue )
+                        return new ValidationResult( false, "Character number is out of allowable range. Must be between 0 and " + ((int)Char.MaxValue).ToString( "X" ) );
                     else
                         return new ValidationResult( true, null );
                 }
