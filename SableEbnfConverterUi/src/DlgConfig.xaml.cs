@@ -7,7 +7,7 @@ using System.Diagnostics;
 namespace SableEbnfConverterUi
 {
     /// <summary>
-    /// Interaction logic for DlgToolConfig.xaml
+    /// Interaction logic for DlgConfig.xaml
     /// </summary>
     public partial class DlgConfig : Window
     {
