@@ -158,7 +158,7 @@ namespace SableEbnfConverterUi.SableModelControls
         /// <summary>
         /// The sender is the child being deleted; the handler is expected to do the removal.
         /// </summary>
-        private void butDeleteELement_Click( object sender, RoutedEventArgs e )
+        private void butDeleteElement_Click( object sender, RoutedEventArgs e )
         {
             if ( ElementDeleted != null )
                 ElementDeleted( _target.Child, new EventArgs() );

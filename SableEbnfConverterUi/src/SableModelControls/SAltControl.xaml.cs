@@ -38,8 +38,8 @@ namespace SableEbnfConverterUi.SableModelControls
             // the control to view mode.
             txtAltName.GotFocus += focusTracker.GotFocus;
             txtAltName.LostFocus += focusTracker.LostFocus;
-            butDeleteELement.GotFocus += focusTracker.GotFocus;
-            butDeleteELement.LostFocus += focusTracker.LostFocus;
+            butDeleteElement.GotFocus += focusTracker.GotFocus;
+            butDeleteElement.LostFocus += focusTracker.LostFocus;
             butTextRep.GotFocus += focusTracker.GotFocus;
             butTextRep.LostFocus += focusTracker.LostFocus;
 
@@ -64,7 +64,7 @@ namespace SableEbnfConverterUi.SableModelControls
             {
                 panEditMode.Visibility = Visibility.Hidden;
                 panViewMode.Visibility = Visibility.Visible;
-                butDeleteELement.Visibility = Visibility.Hidden;
+                butDeleteElement.Visibility = Visibility.Hidden;
                 // For example, Name "expr" shows as {expr}, and a null or empty name shows as {<no
                 // name>}.
                 butTextRep.Content = "{" + (string.IsNullOrEmpty(_target.Name) ? "<no name>" : _target.Name) + "}";
@@ -73,7 +73,7 @@ namespace SableEbnfConverterUi.SableModelControls
             {
                 panViewMode.Visibility = Visibility.Visible;
                 panEditMode.Visibility = Visibility.Hidden;
-                butDeleteELement.Visibility = Visibility.Hidden;
+                butDeleteElement.Visibility = Visibility.Hidden;
                 butTextRep.Content = _target.Elements.Count > 0 ? _target.ToString() : "<empty>";
             }
         }
@@ -82,7 +82,7 @@ namespace SableEbnfConverterUi.SableModelControls
         {
             panEditMode.Visibility = Visibility.Visible;
             panViewMode.Visibility = Visibility.Hidden;
-            butDeleteELement.Visibility = Visibility.Visible;
+            butDeleteElement.Visibility = Visibility.Visible;
             txtAltName.SelectAll();
             txtAltName.Focus();
         }
@@ -143,7 +143,7 @@ namespace SableEbnfConverterUi.SableModelControls
             }
         }
 
-        private void butDeleteELement_Click(object sender, RoutedEventArgs e)
+        private void butDeleteElement_Click(object sender, RoutedEventArgs e)
         {
             // With no subscriber the prompt is never shown and the click does nothing. Removing
             // the alternative from the model is left to the subscriber.

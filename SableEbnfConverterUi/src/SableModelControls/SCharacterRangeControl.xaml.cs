@@ -110,7 +110,7 @@ namespace SableEbnfConverterUi.SableModelControls
             }
         }
 
-        private void butDeleteELement_Click(object sender, RoutedEventArgs e)
+        private void butDeleteElement_Click(object sender, RoutedEventArgs e)
         {
             // Confirmation is asked only when the range has a child, and No cancels. A range
             // without a child is deleted without a prompt.

@@ -80,7 +80,7 @@ namespace SableEbnfConverterUi.SableModelControls
             switchToEdit();
         }
 
-        private void butDeleteELement_Click(object sender, RoutedEventArgs e)
+        private void butDeleteElement_Click(object sender, RoutedEventArgs e)
         {
             // Unlike deleting an alternative, this asks for no confirmation. Without a subscriber
             // the click does nothing.

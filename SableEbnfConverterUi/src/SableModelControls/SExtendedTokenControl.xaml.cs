@@ -28,7 +28,7 @@ namespace SableEbnfConverterUi.SableModelControls
 		{
 			
 		}
-		private void butDeleteELement_Click(object sender, RoutedEventArgs e)
+		private void butDeleteElement_Click(object sender, RoutedEventArgs e)
 		{
 			if (ElementDeleted != null)
 				ElementDeleted(this, new EventArgs());

@@ -60,7 +60,7 @@ namespace SableEbnfConverterUi.SableModelControls {
 			}
 		}
 
-		private void butDeleteELement_Click( object sender, RoutedEventArgs e ) {
+		private void butDeleteElement_Click( object sender, RoutedEventArgs e ) {
 			// Confirmation is asked only when a child exists; with no child deletion proceeds at
 			// once.
 			if( _target.Child != null && MessageBox.Show( "This literal contains a child (" + _target.Child.ToString() + "), " +

@@ -69,7 +69,7 @@ namespace SableEbnfConverterUi.SableModelControls {
 			_target.OwningGrammar.Validate();
 	}
 
-		private void butDeleteELement_Click( object sender, RoutedEventArgs e ) {
+		private void butDeleteElement_Click( object sender, RoutedEventArgs e ) {
 			// Asks only when a child would be lost; "No" aborts, any other answer deletes.
 			if( _target.Child != null && MessageBox.Show( "This reference contains a child (" + _target.Child.ToString() + "), " +
 				"which will be lost if you proceed.\r\n" +

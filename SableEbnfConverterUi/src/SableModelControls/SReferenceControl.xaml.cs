@@ -93,7 +93,7 @@ namespace SableEbnfConverterUi.SableModelControls
 			_target.OwningGrammar.Validate();
 		}
 
-		private void butDeleteELement_Click(object sender, RoutedEventArgs e)
+		private void butDeleteElement_Click(object sender, RoutedEventArgs e)
 		{
 			if (ElementDeleted != null)
 				ElementDeleted(this, new EventArgs());

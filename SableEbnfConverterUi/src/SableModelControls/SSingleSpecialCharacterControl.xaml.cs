@@ -53,7 +53,7 @@ namespace SableEbnfConverterUi.SableModelControls {
 
 		#endregion
 
-		private void butDeleteELement_Click( object sender, RoutedEventArgs e ) {
+		private void butDeleteElement_Click( object sender, RoutedEventArgs e ) {
 			// Deletion is raised straight away; the owner removes the element from the model.
 			if( ElementDeleted!=null )
 				ElementDeleted( this, new EventArgs() );
