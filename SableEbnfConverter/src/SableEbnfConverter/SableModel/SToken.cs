@@ -179,13 +179,13 @@ namespace SableEbnfConverter.SableModel
 			ValidateResult vr = new ValidateResult(this);
 			foreach (SAlt alt in Alts)
 			{
-				validateElemListForTokenConversion(alt.Elements, vr);
+				validateElemListForHelperConversion(alt.Elements, vr);
 			}
 			return vr;
 		}
 
 		// helper method to validateAsHelper
-		private void validateElemListForTokenConversion(List<SElement> list, ValidateResult vr)
+		private void validateElemListForHelperConversion(List<SElement> list, ValidateResult vr)
 		{
 			foreach (SElement elem in list)
 			{
